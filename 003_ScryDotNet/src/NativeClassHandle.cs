@@ -1,0 +1,64 @@
+using System;
+using System.Runtime.InteropServices;
+using System.Runtime.CompilerServices;
+using System.Runtime.ExceptionServices;
+using System.Runtime.Versioning;
+using std;
+
+/// <summary>
+/// Owns an 8-byte native node that holds the class pointer in word one and a shared-count index in
+/// word two.
+/// </summary>
+public sealed unsafe class NativeClassHandle: IDisposable
+{
+    private unsafe std.EjNode* pPtr;
+
+    [HandleProcessCorruptedStateExceptions]
+    protected void @Dispose([MarshalAs(UnmanagedType.U1)] bool @disposing) { if (@disposing) { this.ReleaseOnDispose(); } else { this.ReleaseOnFinalize(); } }
+
+    public void @Dispose()
+    {
+        this.@Dispose(true);
+        GC.SuppressFinalize(this);
+    }
+
+    private unsafe void ReleaseOnFinalize()
+    {
+        std.EjNode* __pPtr = this.pPtr;
+        if (__pPtr != null)
+        {
+            // An index of 0 means there is no shared count to drop, and only the node is deleted.
+            uint __index = ((uint)((*((int*)(((byte*)__pPtr) + 4)))));
+            if (__index != 0u)
+            {
+                Module1.ReleaseSharedCount(@__index);
+            }
+            Module1.@delete(((void*)__pPtr), 8u);
+        }
+        GC.KeepAlive(this);
+    }
+
+    private unsafe void ReleaseOnDispose()
+    {
+        EjNode* __pPtr = this.pPtr;
+        if (__pPtr != null)
+        {
+            uint __index = ((uint)((*((int*)(((byte*)__pPtr) + 4)))));
+            if (__index != 0u)
+            {
+                Module1.ReleaseSharedCount(@__index);
+            }
+            Module1.@delete(((void*)__pPtr), 8u);
+        }
+        GC.KeepAlive(this);
+    }
+
+    [SpecialName]
+    public unsafe MonoClass* @op_MemberSelection()
+    {
+        // The first word is read as an int, so this layout assumes 32-bit pointers.
+        MonoClass* tResult = ((MonoClass*)(*((int*)(this.pPtr))));
+        GC.KeepAlive(this);
+        return tResult;
+    }
+}

@@ -1,0 +1,65 @@
+using System;
+using System.Runtime.InteropServices;
+using System.Runtime.CompilerServices;
+using System.Runtime.ExceptionServices;
+using System.Runtime.Versioning;
+using std;
+
+/// <summary>
+/// Owns an 8-byte native node: its first word is the field pointer and its second word is a
+/// shared-count index.
+/// </summary>
+public sealed unsafe class NativeFieldHandle: IDisposable
+{
+    private unsafe std.EiNode* pPtr;
+
+    [HandleProcessCorruptedStateExceptions]
+    protected void @Dispose([MarshalAs(UnmanagedType.U1)] bool @disposing) { if (@disposing) { this.ReleaseOnDispose(); } else { this.ReleaseOnFinalize(); } }
+
+    public void @Dispose()
+    {
+        this.@Dispose(true);
+        GC.SuppressFinalize(this);
+    }
+
+    private unsafe void ReleaseOnFinalize()
+    {
+        std.EiNode* __pPtr = this.pPtr;
+        if (__pPtr != null)
+        {
+            // Offset 4 holds the index. A value of 0 skips the count release, and the node's 8
+            // bytes are freed regardless.
+            uint __index = ((uint)((*((int*)(((byte*)__pPtr) + 4)))));
+            if (__index != 0u)
+            {
+                Module1.ReleaseSharedCount(@__index);
+            }
+            Module1.@delete(((void*)__pPtr), 8u);
+        }
+        GC.KeepAlive(this);
+    }
+
+    private unsafe void ReleaseOnDispose()
+    {
+        EiNode* __pPtr = this.pPtr;
+        if (__pPtr != null)
+        {
+            uint __index = ((uint)((*((int*)(((byte*)__pPtr) + 4)))));
+            if (__index != 0u)
+            {
+                Module1.ReleaseSharedCount(@__index);
+            }
+            Module1.@delete(((void*)__pPtr), 8u);
+        }
+        GC.KeepAlive(this);
+    }
+
+    [SpecialName]
+    public unsafe MonoClassField* @op_MemberSelection()
+    {
+        // Reads the pointer at offset 0 as a 32-bit int. The node must not have been released yet.
+        MonoClassField* tResult = ((MonoClassField*)(*((int*)(this.pPtr))));
+        GC.KeepAlive(this);
+        return tResult;
+    }
+}

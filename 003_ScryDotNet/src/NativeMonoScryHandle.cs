@@ -1,0 +1,83 @@
+using System;
+using System.Runtime.InteropServices;
+using System.Runtime.CompilerServices;
+using System.Runtime.ExceptionServices;
+using System.Runtime.Versioning;
+using std;
+
+public sealed unsafe class NativeMonoScryHandle: IDisposable
+{
+    private unsafe std.EkNode* pPtr;
+
+    /// <summary>
+    /// Allocates the 8-byte node and lets CreateMonoScryNode fill it from t. If the allocation
+    /// returns null, pPtr stays null and disposal does nothing.
+    /// </summary>
+    public unsafe NativeMonoScryHandle(MonoScry* @t)
+    {
+        std.EkNode* __tmp_0 = ((std.EkNode*)(Module1.AllocateMemory(8u)));
+        std.EkNode* __result = null;
+        try
+        {
+            if (__tmp_0 != null) __result = Module1.CreateMonoScryNode(__tmp_0, t);
+        }
+        catch
+        {
+            // If node creation throws, the new block is freed before rethrowing so it is not lost.
+            Module1.@delete(((void*)__tmp_0), 8u);
+            throw;
+        }
+        this.pPtr = __result;
+        GC.KeepAlive(this);
+    }
+
+    [HandleProcessCorruptedStateExceptions]
+    protected void @Dispose([MarshalAs(UnmanagedType.U1)] bool @disposing) { if (@disposing) { this.ReleaseOnDispose(); } else { this.ReleaseOnFinalize(); } }
+
+    public void @Dispose()
+    {
+        this.@Dispose(true);
+        GC.SuppressFinalize(this);
+    }
+
+    private unsafe void ReleaseOnFinalize()
+    {
+        std.EkNode* __pPtr = this.pPtr;
+        if (__pPtr != null)
+        {
+            // The second word, at offset 4, is the shared-count index. A value of 0 frees only the
+            // node.
+            uint __index = ((uint)((*((int*)(((byte*)__pPtr) + 4)))));
+            if (__index != 0u)
+            {
+                Module1.ReleaseSharedCount(@__index);
+            }
+            Module1.@delete(((void*)__pPtr), 8u);
+        }
+        GC.KeepAlive(this);
+    }
+
+    private unsafe void ReleaseOnDispose()
+    {
+        EkNode* __pPtr = this.pPtr;
+        if (__pPtr != null)
+        {
+            uint __index = ((uint)((*((int*)(((byte*)__pPtr) + 4)))));
+            if (__index != 0u)
+            {
+                Module1.ReleaseSharedCount(@__index);
+            }
+            Module1.@delete(((void*)__pPtr), 8u);
+        }
+        GC.KeepAlive(this);
+    }
+
+    [SpecialName]
+    public unsafe MonoScry* @op_MemberSelection()
+    {
+        // The pointer comes from the node's first 4-byte word, which assumes 32-bit pointers.
+        MonoScry* tResult = ((MonoScry*)(*((int*)(this.pPtr))));
+        GC.KeepAlive(this);
+        return tResult;
+    }
+}

@@ -1,0 +1,95 @@
+using System;
+using System.Runtime.InteropServices;
+using System.Runtime.CompilerServices;
+using System.Runtime.ExceptionServices;
+using System.Runtime.Versioning;
+using std;
+
+public sealed unsafe class NativeObjectHandle: IDisposable
+{
+    private unsafe std.ElNode* pPtr;
+
+    /// <summary>
+    /// Allocates an 8-byte node and has CreateObjectNode fill it from t. If the allocation returns
+    /// null, the CreateObjectNode call is skipped, pPtr is left null and disposal becomes a no-op.
+    /// </summary>
+    public unsafe NativeObjectHandle(MonoObject* @t)
+    {
+        std.ElNode* __tmp_0 = ((std.ElNode*)(Module1.AllocateMemory(8u)));
+        std.ElNode* __result = null;
+        try
+        {
+            if (__tmp_0 != null) __result = Module1.CreateObjectNode(__tmp_0, t);
+        }
+        catch
+        {
+            // If node creation throws, the fresh block is freed before rethrowing so it does not
+            // leak.
+            Module1.@delete(((void*)__tmp_0), 8u);
+            throw;
+        }
+        this.pPtr = __result;
+        GC.KeepAlive(this);
+    }
+
+    [HandleProcessCorruptedStateExceptions]
+    protected void @Dispose([MarshalAs(UnmanagedType.U1)] bool @disposing) { if (@disposing) { this.ReleaseOnDispose(); } else { this.ReleaseOnFinalize(); } }
+
+    public void @Dispose()
+    {
+        this.@Dispose(true);
+        GC.SuppressFinalize(this);
+    }
+
+    private unsafe void ReleaseOnFinalize()
+    {
+        std.ElNode* __pPtr = this.pPtr;
+        if (__pPtr != null)
+        {
+            // The index sits in word two. An index of 0 skips ReleaseSharedCount, and the node's 8
+            // bytes are still freed.
+            uint __index = ((uint)((*((int*)(((byte*)__pPtr) + 4)))));
+            if (__index != 0u)
+            {
+                Module1.ReleaseSharedCount(@__index);
+            }
+            Module1.@delete(((void*)__pPtr), 8u);
+        }
+        GC.KeepAlive(this);
+    }
+
+    private unsafe void ReleaseOnDispose()
+    {
+        ElNode* __pPtr = this.pPtr;
+        if (__pPtr != null)
+        {
+            uint __index = ((uint)((*((int*)(((byte*)__pPtr) + 4)))));
+            if (__index != 0u)
+            {
+                Module1.ReleaseSharedCount(@__index);
+            }
+            Module1.@delete(((void*)__pPtr), 8u);
+        }
+        GC.KeepAlive(this);
+    }
+
+    /// <summary>
+    /// Dereference and member selection return the same pointer, read from the node's first 4-byte
+    /// word.
+    /// </summary>
+    [SpecialName]
+    public unsafe MonoObject* @op_PointerDereference()
+    {
+        MonoObject* tResult = ((MonoObject*)(*((int*)(this.pPtr))));
+        GC.KeepAlive(this);
+        return tResult;
+    }
+
+    [SpecialName]
+    public unsafe MonoObject* @op_MemberSelection()
+    {
+        MonoObject* tResult = ((MonoObject*)(*((int*)(this.pPtr))));
+        GC.KeepAlive(this);
+        return tResult;
+    }
+}

@@ -1,0 +1,93 @@
+using System;
+using System.Runtime.InteropServices;
+using System.Runtime.CompilerServices;
+using System.Runtime.ExceptionServices;
+using System.Runtime.Versioning;
+using std;
+
+public sealed unsafe class NativeStructHandle: IDisposable
+{
+    private unsafe std.EmNode* pPtr;
+
+    /// <summary>
+    /// Allocates the 8-byte node and has CreateStructNode fill it from t. If the allocation returns
+    /// null, pPtr stays null and disposal does nothing.
+    /// </summary>
+    public unsafe NativeStructHandle(MonoStruct* @t)
+    {
+        std.EmNode* __tmp_0 = ((std.EmNode*)(Module1.AllocateMemory(8u)));
+        std.EmNode* __result = null;
+        try
+        {
+            if (__tmp_0 != null) __result = Module1.CreateStructNode(__tmp_0, t);
+        }
+        catch
+        {
+            // If node creation throws, the block is freed before rethrowing so it is not leaked.
+            Module1.@delete(((void*)__tmp_0), 8u);
+            throw;
+        }
+        this.pPtr = __result;
+        GC.KeepAlive(this);
+    }
+
+    [HandleProcessCorruptedStateExceptions]
+    protected void @Dispose([MarshalAs(UnmanagedType.U1)] bool @disposing) { if (@disposing) { this.ReleaseOnDispose(); } else { this.ReleaseOnFinalize(); } }
+
+    public void @Dispose()
+    {
+        this.@Dispose(true);
+        GC.SuppressFinalize(this);
+    }
+
+    private unsafe void ReleaseOnFinalize()
+    {
+        std.EmNode* __pPtr = this.pPtr;
+        if (__pPtr != null)
+        {
+            // Offset 4 holds the shared-count index. When it is 0, only the 8-byte node is
+            // deleted.
+            uint __index = ((uint)((*((int*)(((byte*)__pPtr) + 4)))));
+            if (__index != 0u)
+            {
+                Module1.ReleaseSharedCount(@__index);
+            }
+            Module1.@delete(((void*)__pPtr), 8u);
+        }
+        GC.KeepAlive(this);
+    }
+
+    private unsafe void ReleaseOnDispose()
+    {
+        EmNode* __pPtr = this.pPtr;
+        if (__pPtr != null)
+        {
+            uint __index = ((uint)((*((int*)(((byte*)__pPtr) + 4)))));
+            if (__index != 0u)
+            {
+                Module1.ReleaseSharedCount(@__index);
+            }
+            Module1.@delete(((void*)__pPtr), 8u);
+        }
+        GC.KeepAlive(this);
+    }
+
+    /// <summary>
+    /// Both operators read the first word as a 32-bit int and return the same struct pointer.
+    /// </summary>
+    [SpecialName]
+    public unsafe MonoStruct* @op_PointerDereference()
+    {
+        MonoStruct* tResult = ((MonoStruct*)(*((int*)(this.pPtr))));
+        GC.KeepAlive(this);
+        return tResult;
+    }
+
+    [SpecialName]
+    public unsafe MonoStruct* @op_MemberSelection()
+    {
+        MonoStruct* tResult = ((MonoStruct*)(*((int*)(this.pPtr))));
+        GC.KeepAlive(this);
+        return tResult;
+    }
+}

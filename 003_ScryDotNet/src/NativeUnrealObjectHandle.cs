@@ -1,0 +1,65 @@
+using System;
+using System.Runtime.InteropServices;
+using System.Runtime.CompilerServices;
+using System.Runtime.ExceptionServices;
+using System.Runtime.Versioning;
+using std;
+
+/// <summary>
+/// Owns an 8-byte native node whose first word is the object pointer and whose second word is a
+/// shared-count index.
+/// </summary>
+public sealed unsafe class NativeUnrealObjectHandle: IDisposable
+{
+    private unsafe std.EoNode* pPtr;
+
+    [HandleProcessCorruptedStateExceptions]
+    protected void @Dispose([MarshalAs(UnmanagedType.U1)] bool @disposing) { if (@disposing) { this.ReleaseOnDispose(); } else { this.ReleaseOnFinalize(); } }
+
+    public void @Dispose()
+    {
+        this.@Dispose(true);
+        GC.SuppressFinalize(this);
+    }
+
+    private unsafe void ReleaseOnFinalize()
+    {
+        std.EoNode* __pPtr = this.pPtr;
+        if (__pPtr != null)
+        {
+            // An index of 0 skips the shared-count release, and the node's 8 bytes are freed in
+            // every case.
+            uint __index = ((uint)((*((int*)(((byte*)__pPtr) + 4)))));
+            if (__index != 0u)
+            {
+                Module1.ReleaseSharedCount(@__index);
+            }
+            Module1.@delete(((void*)__pPtr), 8u);
+        }
+        GC.KeepAlive(this);
+    }
+
+    private unsafe void ReleaseOnDispose()
+    {
+        EoNode* __pPtr = this.pPtr;
+        if (__pPtr != null)
+        {
+            uint __index = ((uint)((*((int*)(((byte*)__pPtr) + 4)))));
+            if (__index != 0u)
+            {
+                Module1.ReleaseSharedCount(@__index);
+            }
+            Module1.@delete(((void*)__pPtr), 8u);
+        }
+        GC.KeepAlive(this);
+    }
+
+    [SpecialName]
+    public unsafe UnrealObject* @op_MemberSelection()
+    {
+        // Reads the first 4-byte word as an int, which assumes 32-bit pointers.
+        UnrealObject* tResult = ((UnrealObject*)(*((int*)(this.pPtr))));
+        GC.KeepAlive(this);
+        return tResult;
+    }
+}
