@@ -457,7 +457,7 @@ internal partial class Module1 {
     internal static unsafe FqContainer* InitFqContainer(FqContainer* self) {
         *(int*)self = 0;
         *(int*)((nint)self + 4) = 0;
-        *(int*)self = CreateTreeHead01((FqHead*)self);
+        *(int*)self = (int)CreateTreeHead01((FqHead*)self);
         return self;
     }
 
@@ -1098,7 +1098,7 @@ internal partial class Module1 {
     internal static unsafe LeafList* InitLeafList(LeafList* self) {
         *(int*)self = 0;
         *(int*)((nint)self + 4) = 0;
-        *(int*)self = CreateTreeHead02((StlAllocatorVt*)self);
+        *(int*)self = (int)CreateTreeHead02((StlAllocatorVt*)self);
         return self;
     }
 
@@ -1124,7 +1124,7 @@ internal partial class Module1 {
     internal static unsafe NodeList* InitNodeList(NodeList* self) {
         *(int*)self = 0;
         *(int*)((nint)self + 4) = 0;
-        *(int*)self = CreateTreeHead03((NodeListHeader*)self);
+        *(int*)self = (int)CreateTreeHead03((NodeListHeader*)self);
         return self;
     }
 
@@ -1383,7 +1383,7 @@ internal partial class Module1 {
     internal static unsafe MapContainer* InitMapContainer(MapContainer* self) {
         *(int*)self = 0;
         *(int*)((nint)self + 4) = 0;
-        *(int*)self = CreateTreeHead04((MapTreeHeader*)self);
+        *(int*)self = (int)CreateTreeHead04((MapTreeHeader*)self);
         return self;
     }
 

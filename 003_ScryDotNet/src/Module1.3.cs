@@ -1,3 +1,5 @@
+using std;
+
 internal partial class Module1
 {
     /// <summary>
@@ -373,6 +375,7 @@ internal partial class Module1
     internal static unsafe MxValue* GetMyNodeValue(MyNode* self) { return (MxValue*)(*(int*)((nint)self + 0) + 16); }
 
     internal static unsafe MyNode* InitMyNode(MyNode* self, StlTreeNodeTn* _Pnode, StlNodeTo* _Plist) { *(int*)((nint)self + 0) = (int)_Pnode; return self; }
+    internal static unsafe MyNode* InitMyNode(MyNode* self) { *(int*)((nint)self + 0) = 0; return self; }
 
     internal static unsafe StlNodeTo* AsFqList(FqList* self) { return (StlNodeTo*)((nint)self + 0); }
 
@@ -420,10 +423,12 @@ internal partial class Module1
     internal static unsafe NdValueRef* GetNdNodeValue(NeNode* self) { return (NdValueRef*)(*(int*)((nint)self + 0) + 16); }
 
     internal static unsafe NeNode* InitNeNode(NeNode* self, ListLeafNode* _Pnode, ListLeafHolder* _Plist) { *(int*)((nint)self + 0) = (int)_Pnode; return self; }
+    internal static unsafe NeNode* InitNeNode(NeNode* self) { *(int*)((nint)self + 0) = 0; return self; }
 
     internal static unsafe NgValue* GetNgNodeValue(NhNode* self) { return (NgValue*)(*(int*)((nint)self + 0) + 16); }
 
     internal static unsafe NhNode* InitNhNode(NhNode* self, ListNodeLeaf* _Pnode, ListNodeHolder* _Plist) { *(int*)((nint)self + 0) = (int)_Pnode; return self; }
+    internal static unsafe NhNode* InitNhNode(NhNode* self) { *(int*)((nint)self + 0) = 0; return self; }
 
     internal static unsafe GcPointer* AsVnView(VnView* self) { return (GcPointer*)self; }
 
@@ -462,10 +467,12 @@ internal partial class Module1
     internal static unsafe NsValue* GetNsNodeValue(NtNode* self) { return (NsValue*)(*(int*)((nint)self + 0) + 16); }
 
     internal static unsafe NtNode* InitNtNode(NtNode* self, MapLeaf* _Pnode, MapLeafHolder* _Plist) { *(int*)((nint)self + 0) = (int)_Pnode; return self; }
+    internal static unsafe NtNode* InitNtNode(NtNode* self) { *(int*)((nint)self + 0) = 0; return self; }
 
     internal static unsafe NvValue* GetNvNodeValue(NwNode* self) { return (NvValue*)(*(int*)((nint)self + 0) + 16); }
 
     internal static unsafe NwNode* InitNwNode(NwNode* self, MapNode* _Pnode, MapNodeHolder* _Plist) { *(int*)((nint)self + 0) = (int)_Pnode; return self; }
+    internal static unsafe NwNode* InitNwNode(NwNode* self) { *(int*)((nint)self + 0) = 0; return self; }
 
     /// <summary>
     /// Releases only the handle at offset 4. The pointer at offset 0 is left as it is, and

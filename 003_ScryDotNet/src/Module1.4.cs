@@ -1,4 +1,5 @@
 using System;
+using std;
 using System.Runtime.InteropServices;
 
 internal partial class Module1

@@ -1,4 +1,5 @@
 using System;
+using std;
 
 internal partial class Module1
 {
