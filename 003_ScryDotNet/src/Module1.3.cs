@@ -190,6 +190,14 @@ internal partial class Module1
     internal static unsafe sbyte* GetKlChars(KlString* self) { sbyte* chars; int isLarge; chars = (sbyte*)self; if (16 > (uint)(*(int*)((nint)self + 20))) { isLarge = 0; } else { isLarge = 1; } if ((byte)isLarge != 0) { chars = (sbyte*)(*(int*)((nint)self + 0)); } return chars; }
 
     /// <summary>
+    /// Frees separate storage (a capacity of 16 or more, plus the terminator) and leaves the string
+    /// empty. DestroyMaString does the same for 2-byte chars, whose threshold is 8.
+    /// </summary>
+    internal static unsafe void DestroyKlString(KlString* self) { uint capacity = (uint)(*(int*)((nint)self + 20)); if (capacity >= 16) { delete((void*)(*(int*)self), capacity + 1); } InitKlString(self); }
+
+    internal static unsafe void DestroyMaString(MaString* self) { uint capacity = (uint)(*(int*)((nint)self + 20)); if (capacity >= 8) { delete((void*)(*(int*)self), (capacity + 1) * 2); } InitMaString(self); }
+
+    /// <summary>
     /// The offset is in bytes because these chars are 1 byte wide. The 16-capacity inline rule
     /// picks the base, as in GetKlChars.
     /// </summary>

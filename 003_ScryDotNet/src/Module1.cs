@@ -1331,4 +1331,28 @@ internal partial class Module1
 	[MethodImpl(MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe void dfp(MapHeader* p0, MapNode* p1);
+
+	// The natives that the managed classes' jobs need beyond those above: a shared count taken
+	// again, a class by name in an image, a class's field by index and a field's value in the data
+	// that holds it (an object's, a struct's or the class's static data).
+
+	[DllImport("scry")]
+	[MethodImpl(MethodImplOptions.PreserveSig)]
+	[SuppressUnmanagedCodeSecurity]
+	internal static extern void AddSharedCount(uint p0);
+
+	[DllImport("scry")]
+	[MethodImpl(MethodImplOptions.PreserveSig)]
+	[SuppressUnmanagedCodeSecurity]
+	internal static extern unsafe EjNode* GetMonoImageClass(MonoImage* p0, EjNode* p1, KlString* p2);
+
+	[DllImport("scry")]
+	[MethodImpl(MethodImplOptions.PreserveSig)]
+	[SuppressUnmanagedCodeSecurity]
+	internal static extern unsafe EiNode* GetMonoClassField(MonoClass* p0, EiNode* p1, int p2);
+
+	[DllImport("scry")]
+	[MethodImpl(MethodImplOptions.PreserveSig)]
+	[SuppressUnmanagedCodeSecurity]
+	internal static extern unsafe _MonoValue* GetMonoFieldValue(MonoClassField* p0, _MonoValue* p1, void* p2);
 }

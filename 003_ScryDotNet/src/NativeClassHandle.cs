@@ -13,6 +13,32 @@ public sealed unsafe class NativeClassHandle: IDisposable
 {
     private unsafe std.EjNode* pPtr;
 
+    /// <summary>
+    /// Takes over a node that a native call filled, count and all; the node is left empty.
+    /// </summary>
+    public unsafe NativeClassHandle(std.EjNode* @t)
+    {
+        this.pPtr = Module1.MoveEjNode(((std.EjNode*)(Module1.AllocateMemory(8u))), @t);
+        GC.KeepAlive(this);
+    }
+
+    /// <summary>
+    /// A new node over the same native object: it takes the shared count once more, so either
+    /// handle may be disposed first.
+    /// </summary>
+    public unsafe NativeClassHandle(NativeClassHandle @o)
+    {
+        std.EjNode* __tmp_0 = ((std.EjNode*)(Module1.AllocateMemory(8u)));
+        *((long*)__tmp_0) = *((long*)@o.pPtr);
+        uint __index = ((uint)((*((int*)(((byte*)__tmp_0) + 4)))));
+        if (__index != 0u)
+        {
+            Module1.AddSharedCount(@__index);
+        }
+        this.pPtr = __tmp_0;
+        GC.KeepAlive(@o);
+    }
+
     [HandleProcessCorruptedStateExceptions]
     protected void @Dispose([MarshalAs(UnmanagedType.U1)] bool @disposing) { if (@disposing) { this.ReleaseOnDispose(); } else { this.ReleaseOnFinalize(); } }
 

@@ -13,6 +13,15 @@ public sealed unsafe class NativeFieldHandle: IDisposable
 {
     private unsafe std.EiNode* pPtr;
 
+    /// <summary>
+    /// Takes over a node that a native call filled, count and all; the node is left empty.
+    /// </summary>
+    public unsafe NativeFieldHandle(std.EiNode* @t)
+    {
+        this.pPtr = Module1.MoveEiNode(((std.EiNode*)(Module1.AllocateMemory(8u))), @t);
+        GC.KeepAlive(this);
+    }
+
     [HandleProcessCorruptedStateExceptions]
     protected void @Dispose([MarshalAs(UnmanagedType.U1)] bool @disposing) { if (@disposing) { this.ReleaseOnDispose(); } else { this.ReleaseOnFinalize(); } }
 

@@ -13,6 +13,32 @@ public sealed unsafe class NativeImageHandle: IDisposable
 {
     private unsafe std.EhNode* pPtr;
 
+    /// <summary>
+    /// Takes over a node that a native call filled, count and all; the node is left empty.
+    /// </summary>
+    public unsafe NativeImageHandle(std.EhNode* @t)
+    {
+        this.pPtr = Module1.MoveEhNode(((std.EhNode*)(Module1.AllocateMemory(8u))), @t);
+        GC.KeepAlive(this);
+    }
+
+    /// <summary>
+    /// A new node over the same native object: it takes the shared count once more, so either
+    /// handle may be disposed first.
+    /// </summary>
+    public unsafe NativeImageHandle(NativeImageHandle @o)
+    {
+        std.EhNode* __tmp_0 = ((std.EhNode*)(Module1.AllocateMemory(8u)));
+        *((long*)__tmp_0) = *((long*)@o.pPtr);
+        uint __index = ((uint)((*((int*)(((byte*)__tmp_0) + 4)))));
+        if (__index != 0u)
+        {
+            Module1.AddSharedCount(@__index);
+        }
+        this.pPtr = __tmp_0;
+        GC.KeepAlive(@o);
+    }
+
     [HandleProcessCorruptedStateExceptions]
     protected void @Dispose([MarshalAs(UnmanagedType.U1)] bool @disposing) { if (@disposing) { this.ReleaseOnDispose(); } else { this.ReleaseOnFinalize(); } }
 

@@ -31,6 +31,15 @@ public sealed unsafe class NativeStructHandle: IDisposable
         GC.KeepAlive(this);
     }
 
+    /// <summary>
+    /// A new node over the same native object, which the native side shares: either handle may be
+    /// disposed first.
+    /// </summary>
+    public unsafe NativeStructHandle(NativeStructHandle @o) : this(@o.op_MemberSelection())
+    {
+        GC.KeepAlive(@o);
+    }
+
     [HandleProcessCorruptedStateExceptions]
     protected void @Dispose([MarshalAs(UnmanagedType.U1)] bool @disposing) { if (@disposing) { this.ReleaseOnDispose(); } else { this.ReleaseOnFinalize(); } }
 

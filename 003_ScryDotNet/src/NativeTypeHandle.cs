@@ -13,6 +13,23 @@ public sealed unsafe class NativeTypeHandle: IDisposable
 {
     private unsafe std.EgNode* pPtr;
 
+    /// <summary>
+    /// A new node over the same native object: it takes the shared count once more, so either
+    /// handle may be disposed first.
+    /// </summary>
+    public unsafe NativeTypeHandle(NativeTypeHandle @o)
+    {
+        std.EgNode* __tmp_0 = ((std.EgNode*)(Module1.AllocateMemory(8u)));
+        *((long*)__tmp_0) = *((long*)@o.pPtr);
+        uint __index = ((uint)((*((int*)(((byte*)__tmp_0) + 4)))));
+        if (__index != 0u)
+        {
+            Module1.AddSharedCount(@__index);
+        }
+        this.pPtr = __tmp_0;
+        GC.KeepAlive(@o);
+    }
+
     [HandleProcessCorruptedStateExceptions]
     protected void @Dispose([MarshalAs(UnmanagedType.U1)] bool @disposing) { if (@disposing) { this.ReleaseOnDispose(); } else { this.ReleaseOnFinalize(); } }
 

@@ -11,6 +11,11 @@ namespace ScryDotNet
     /// </summary>
     public class ArrayBase: IDisposable
     {
+        protected ArrayBase(NativeArrayHandle @ptr)
+        {
+            this._ptr = @ptr;
+        }
+
         [HandleProcessCorruptedStateExceptions]
         protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool @disposing)
         {
@@ -38,6 +43,10 @@ namespace ScryDotNet
 
     public class MonoArray: ArrayBase
     {
+        public MonoArray(NativeArrayHandle @ptr) : base(@ptr)
+        {
+        }
+
         /// <summary>
         /// Queries the runtime for the length on every call; this wrapper caches nothing.
         /// </summary>

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Text;
 using System.Runtime.InteropServices;
 using System.Runtime.CompilerServices;
 using System.Runtime.ExceptionServices;
@@ -12,6 +13,11 @@ namespace ScryDotNet
     /// </summary>
     public class ClassBase: IDisposable
     {
+        protected ClassBase(NativeClassHandle @ptr)
+        {
+            this._ptr = @ptr;
+        }
+
         [HandleProcessCorruptedStateExceptions]
         protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool @disposing)
         {
@@ -44,6 +50,183 @@ namespace ScryDotNet
 
     public partial class MonoClass: ClassBase
     {
+        public MonoClass(NativeClassHandle @ptr) : base(@ptr)
+        {
+        }
+
+        public unsafe string getName()
+        {
+            KlString name;
+            Module1.GetMonoClassName(this._ptr.op_MemberSelection(), &name);
+            GC.KeepAlive(this);
+            return readString(&name);
+        }
+
+        /// <summary>
+        /// The namespace, a dot and the name; the bare name where there is no namespace.
+        /// </summary>
+        public unsafe string getFullName()
+        {
+            KlString space;
+            Module1.GetMonoClassNamespace(this._ptr.op_MemberSelection(), &space);
+            GC.KeepAlive(this);
+            string tResult = readString(&space);
+            return tResult.Length == 0 ? getName() : tResult + "." + getName();
+        }
+
+        /// <summary>
+        /// Null at the root.
+        /// </summary>
+        public unsafe MonoClass getParent()
+        {
+            std.EjNode parent;
+            Module1.GetMonoClassParent(this._ptr.op_MemberSelection(), &parent);
+            GC.KeepAlive(this);
+            return *(int*)&parent == 0 ? null : new MonoClass(new NativeClassHandle(&parent));
+        }
+
+        /// <summary>
+        /// The fields by name, static ones included; with inherited, the parent classes' too.
+        /// </summary>
+        public Dictionary<string, MonoClassField> getFields(bool inherited)
+        {
+            var tResult = new Dictionary<string, MonoClassField>();
+            foreach (NativeFieldHandle field in fieldHandles(inherited))
+            {
+                tResult.TryAdd(fieldName(field), new MonoClassField(field));
+            }
+            return tResult;
+        }
+
+        /// <summary>
+        /// The values of the static fields (statics) or of the instance fields that data holds, by
+        /// name. data is the class's static data, or an object's or a struct's data.
+        /// </summary>
+        internal unsafe Dictionary<string, object> readFields(void* data, bool statics, bool inherited)
+        {
+            var tResult = new Dictionary<string, object>();
+            foreach (NativeFieldHandle field in fieldHandles(inherited))
+            {
+                std.EgNode type;
+                Module1.GetMonoFieldType(field.op_MemberSelection(), &type);
+                bool isStatic = Module1.IsMonoTypeStatic((MonoType*)(*(int*)&type));
+                Module1.ReleaseEgNode(&type);
+                if (isStatic == statics)
+                {
+                    _MonoValue value;
+                    Module1.GetMonoFieldValue(field.op_MemberSelection(), &value, data);
+                    tResult.TryAdd(fieldName(field), readValue(&value));
+                }
+                field.Dispose();
+            }
+            return tResult;
+        }
+
+        /// <summary>
+        /// This class's fields and, with inherited, its parents', nearest class first, so that a
+        /// field hides a parent's field of the same name.
+        /// </summary>
+        private unsafe List<NativeFieldHandle> fieldHandles(bool inherited)
+        {
+            var tResult = new List<NativeFieldHandle>();
+            for (MonoClass klass = this; klass != null; klass = inherited ? klass.getParent() : null)
+            {
+                global::MonoClass* native = klass._ptr.op_MemberSelection();
+                int count = Module1.GetMonoClassFieldCount(native);
+                for (int i = 0; i < count; i++)
+                {
+                    std.EiNode field;
+                    tResult.Add(new NativeFieldHandle(Module1.GetMonoClassField(native, &field, i)));
+                }
+                GC.KeepAlive(klass);
+            }
+            return tResult;
+        }
+
+        private static unsafe string fieldName(NativeFieldHandle field)
+        {
+            KlString name;
+            Module1.GetMonoFieldName(field.op_MemberSelection(), &name);
+            GC.KeepAlive(field);
+            return readString(&name);
+        }
+
+        /// <summary>
+        /// Reads a native string and frees it.
+        /// </summary>
+        internal static unsafe string readString(KlString* text)
+        {
+            string tResult = new string(Module1.GetKlChars(text), 0, (int)Module1.GetKlLength(text), Encoding.UTF8);
+            Module1.DestroyKlString(text);
+            return tResult;
+        }
+
+        /// <summary>
+        /// Fills an uninitialized native string; the caller frees it with DestroyKlString.
+        /// </summary>
+        internal static unsafe void writeString(KlString* text, string value)
+        {
+            byte[] bytes = Encoding.UTF8.GetBytes(value);
+            Module1.InitKlString(text);
+            Module1.ResizeKlString(text, (uint)bytes.Length, 0);
+            Marshal.Copy(bytes, 0, (IntPtr)Module1.GetKlChars(text), bytes.Length);
+        }
+
+        /// <summary>
+        /// Converts a value by its alternative, then releases what the value held: the string's
+        /// storage, or the node of an object, struct or array, whose new owner takes its own count.
+        /// A class node is taken over. A value with no alternative reads as null.
+        /// </summary>
+        internal static unsafe object readValue(_MonoValue* value)
+        {
+            LinkPointer* link = Module1.GetLinkPointer((LinkHolder*)value);
+            switch (Module1.GetLinkIndex((LinkHolder*)value))
+            {
+                case 0: return *Module1.GetLinkBool(link);
+                case 1: return *Module1.GetLinkByte((ByteLink*)link);
+                case 2: return *Module1.GetLinkSByte((SByteLink*)link);
+                case 3: return *Module1.GetLinkUShort((UShortLink*)link);
+                case 4: return *Module1.GetLinkShort((ShortLink*)link);
+                case 5: return *Module1.GetLinkUInt((UIntLink*)link);
+                case 6: return *Module1.GetLinkInt((IntLink*)link);
+                case 7: return *Module1.GetLinkULong((ULongLink*)link);
+                case 8: return *Module1.GetLinkLong((LongLink*)link);
+                case 9: return (char)(byte)*Module1.GetLinkSByteAlt((SByteLinkAlt*)link);
+                case 10: return *Module1.GetLinkFloat((FloatLink*)link);
+                case 11: return *Module1.GetLinkDouble((DoubleLink*)link);
+                case 12:
+                {
+                    MaString* text = Module1.GetLinkString((MaybeLink*)link);
+                    string tResult = new string(Module1.GetMaCharAt(text, 0), 0, (int)Module1.GetMaLength(text));
+                    Module1.DestroyMaString(text);
+                    return tResult;
+                }
+                case 13: return new MonoClass(new NativeClassHandle(Module1.GetItemHandle((ItemHandleSource*)link)));
+                case 14:
+                {
+                    std.ElNode* node = Module1.GetItemPointer((ItemPointerSource*)link);
+                    MonoObject tResult = *(int*)node == 0 ? null : new MonoObject(new NativeObjectHandle(Module1.GetMonoObject((QiHandle*)node)));
+                    Module1.ReleaseElNode(node);
+                    return tResult;
+                }
+                case 15:
+                {
+                    std.EmNode* node = Module1.GetItemRef((ItemRefSource*)link);
+                    MonoStruct tResult = new MonoStruct(new NativeStructHandle(Module1.GetMonoStruct((QhHandle*)node)));
+                    Module1.ReleaseEmNode(node);
+                    return tResult;
+                }
+                case 16:
+                {
+                    std.EnNode* node = Module1.GetItemBlock((ItemBlockSource*)link);
+                    MonoArray tResult = *(int*)node == 0 ? null : new MonoArray(new NativeArrayHandle((global::MonoArray*)(*(int*)node)));
+                    Module1.ReleaseEnNode(node);
+                    return tResult;
+                }
+            }
+            return null;
+        }
+
         /// <summary>
         /// _ptr must still be undisposed here. KeepAlive holds this object until the native call
         /// returns.

@@ -11,6 +11,11 @@ namespace ScryDotNet
     /// </summary>
     public class FieldBase: IDisposable
     {
+        protected FieldBase(NativeFieldHandle @ptr)
+        {
+            this._ptr = @ptr;
+        }
+
         [HandleProcessCorruptedStateExceptions]
         protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool @disposing)
         {
@@ -34,5 +39,12 @@ namespace ScryDotNet
         }
 
         protected readonly NativeFieldHandle _ptr;
+    }
+
+    public class MonoClassField: FieldBase
+    {
+        public MonoClassField(NativeFieldHandle @ptr) : base(@ptr)
+        {
+        }
     }
 }

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using System.Runtime.CompilerServices;
 using System.Runtime.ExceptionServices;
@@ -11,6 +12,11 @@ namespace ScryDotNet
     /// </summary>
     public class ImageBase: IDisposable
     {
+        protected ImageBase(NativeImageHandle @ptr)
+        {
+            this._ptr = @ptr;
+        }
+
         [HandleProcessCorruptedStateExceptions]
         protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool @disposing)
         {
@@ -43,9 +49,46 @@ namespace ScryDotNet
 
     public partial class MonoImage: ImageBase
     {
-        public object getValue(string[] path)
+        public MonoImage(NativeImageHandle @ptr) : base(@ptr)
         {
-            return default;
+        }
+
+        /// <summary>
+        /// The class of that full name (namespace, a dot and the name), or null.
+        /// </summary>
+        public unsafe MonoClass getClass(string name)
+        {
+            KlString key;
+            MonoClass.writeString(&key, name);
+            std.EjNode klass;
+            Module1.GetMonoImageClass(this._ptr.op_MemberSelection(), &klass, &key);
+            Module1.DestroyKlString(&key);
+            GC.KeepAlive(this);
+            return *(int*)&klass == 0 ? null : new MonoClass(new NativeClassHandle(&klass));
+        }
+
+        /// <summary>
+        /// path[0] names a class, path[1] a static field of it, and each further name a field of the
+        /// object or struct reached so far. Null when a name is not found or a reference on the way
+        /// is null.
+        /// </summary>
+        public unsafe object getValue(string[] path)
+        {
+            MonoClass klass = getClass(path[0]);
+            if (klass == null)
+            {
+                return null;
+            }
+            klass.readFields(klass.getBaseAddress(), true, false).TryGetValue(path[1], out object tResult);
+            for (int i = 2; i < path.Length && tResult != null; i++)
+            {
+                Dictionary<string, object> fields = tResult is MonoStruct value
+                    ? value.getClass().readFields(value.getBaseAddress(), false, true)
+                    : (tResult as MonoObject)?.getFields(true);
+                tResult = null;
+                fields?.TryGetValue(path[i], out tResult);
+            }
+            return tResult;
         }
 
         /// <summary>

@@ -11,6 +11,11 @@ namespace ScryDotNet
     /// </summary>
     public class MonoScryBase: IDisposable
     {
+        protected MonoScryBase(NativeMonoScryHandle @ptr)
+        {
+            this._ptr = @ptr;
+        }
+
         [HandleProcessCorruptedStateExceptions]
         protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool @disposing)
         {
@@ -44,6 +49,39 @@ namespace ScryDotNet
 
     public partial class MonoScry: MonoScryBase
     {
+        /// <summary>
+        /// Attaches to the game process. A process that cannot be attached throws.
+        /// </summary>
+        public MonoScry(int processId) : base(attach(processId))
+        {
+        }
+
+        private static unsafe NativeMonoScryHandle attach(int processId)
+        {
+            Scry* scry = Module1.GetScryByIndex(processId);
+            if (scry == null)
+            {
+                throw new InvalidOperationException("Cannot attach to process " + processId + ".");
+            }
+            // The view is 16 bytes: its shared count, its flags and the Scry it reads through.
+            global::MonoScry* view = (global::MonoScry*)Module1.AllocateMemory(16u);
+            return new NativeMonoScryHandle(Module1.ScryFindSource(view, (DsBuffer*)scry));
+        }
+
+        /// <summary>
+        /// The image of that name, or null when the game has none.
+        /// </summary>
+        public unsafe MonoImage getImage(string name)
+        {
+            KlString key;
+            MonoClass.writeString(&key, name);
+            std.EhNode image;
+            Module1.ScryNextLine(this._ptr.op_MemberSelection(), &image, &key);
+            Module1.DestroyKlString(&key);
+            GC.KeepAlive(this);
+            return *(int*)&image == 0 ? null : new MonoImage(new NativeImageHandle(&image));
+        }
+
         public MonoImage getImage()
         {
             return getImage("");

@@ -12,6 +12,11 @@ namespace ScryDotNet
     /// </summary>
     public class ObjectBase: IDisposable
     {
+        protected ObjectBase(NativeObjectHandle @ptr)
+        {
+            this._ptr = @ptr;
+        }
+
         [HandleProcessCorruptedStateExceptions]
         protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool @disposing)
         {
@@ -44,6 +49,29 @@ namespace ScryDotNet
 
     public partial class MonoObject: ObjectBase
     {
+        public MonoObject(NativeObjectHandle @ptr) : base(@ptr)
+        {
+        }
+
+        public unsafe MonoClass getClass()
+        {
+            std.EjNode klass;
+            Module1.GetMonoObjectClass(this._ptr.op_MemberSelection(), &klass);
+            GC.KeepAlive(this);
+            return new MonoClass(new NativeClassHandle(&klass));
+        }
+
+        /// <summary>
+        /// The value of each instance field, by name; with inherited, the parent classes' too.
+        /// </summary>
+        public unsafe Dictionary<string, object> getFields(bool inherited)
+        {
+            using (MonoClass klass = getClass())
+            {
+                return klass.readFields(getBaseAddress(), false, inherited);
+            }
+        }
+
         public unsafe void* getBaseAddress()
         {
             // KeepAlive keeps this object and its handle reachable until the native call returns.

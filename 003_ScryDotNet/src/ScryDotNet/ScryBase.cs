@@ -11,6 +11,11 @@ namespace ScryDotNet
     /// </summary>
     public class ScryBase: IDisposable
     {
+        protected ScryBase(NativeScryHandle @ptr)
+        {
+            this._ptr = @ptr;
+        }
+
         [HandleProcessCorruptedStateExceptions]
         protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool @disposing)
         {

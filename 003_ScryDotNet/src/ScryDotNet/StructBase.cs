@@ -11,6 +11,11 @@ namespace ScryDotNet
     /// </summary>
     public class StructBase: IDisposable
     {
+        protected StructBase(NativeStructHandle @ptr)
+        {
+            this._ptr = @ptr;
+        }
+
         [HandleProcessCorruptedStateExceptions]
         protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool @disposing)
         {
@@ -44,6 +49,18 @@ namespace ScryDotNet
 
     public partial class MonoStruct: StructBase
     {
+        public MonoStruct(NativeStructHandle @ptr) : base(@ptr)
+        {
+        }
+
+        public unsafe MonoClass getClass()
+        {
+            std.EjNode klass;
+            Module1.GetMonoStructClass(this._ptr.op_MemberSelection(), &klass);
+            GC.KeepAlive(this);
+            return new MonoClass(new NativeClassHandle(&klass));
+        }
+
         public unsafe void* getBaseAddress()
         {
             void* tResult = Module1.GetMonoStructData(this._ptr.op_MemberSelection());

@@ -11,6 +11,11 @@ namespace ScryDotNet
     /// </summary>
     public class UnrealObjectBase: IDisposable
     {
+        protected UnrealObjectBase(NativeUnrealObjectHandle @ptr)
+        {
+            this._ptr = @ptr;
+        }
+
         [HandleProcessCorruptedStateExceptions]
         protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool @disposing)
         {
