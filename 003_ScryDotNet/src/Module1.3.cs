@@ -198,6 +198,11 @@ internal partial class Module1
     internal static unsafe void DestroyMaString(MaString* self) { uint capacity = (uint)(*(int*)((nint)self + 20)); if (capacity >= 8) { delete((void*)(*(int*)self), (capacity + 1) * 2); } InitMaString(self); }
 
     /// <summary>
+    /// A new node over the object of the 8-byte node self, which takes the shared count once more.
+    /// </summary>
+    internal static unsafe void* ShareNode(void* self) { void* node = AllocateMemory(8); *(long*)node = *(long*)self; uint handle = (uint)(*(int*)((nint)node + 4)); if (handle != 0) { AddSharedCount(handle); } return node; }
+
+    /// <summary>
     /// The offset is in bytes because these chars are 1 byte wide. The 16-capacity inline rule
     /// picks the base, as in GetKlChars.
     /// </summary>

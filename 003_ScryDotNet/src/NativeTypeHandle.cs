@@ -14,19 +14,12 @@ public sealed unsafe class NativeTypeHandle: IDisposable
     private unsafe std.EgNode* pPtr;
 
     /// <summary>
-    /// A new node over the same native object: it takes the shared count once more, so either
-    /// handle may be disposed first.
+    /// A new node over the same native object, holding its shared count once more: either handle
+    /// may be disposed first.
     /// </summary>
     public unsafe NativeTypeHandle(NativeTypeHandle @o)
     {
-        std.EgNode* __tmp_0 = ((std.EgNode*)(Module1.AllocateMemory(8u)));
-        *((long*)__tmp_0) = *((long*)@o.pPtr);
-        uint __index = ((uint)((*((int*)(((byte*)__tmp_0) + 4)))));
-        if (__index != 0u)
-        {
-            Module1.AddSharedCount(@__index);
-        }
-        this.pPtr = __tmp_0;
+        this.pPtr = ((std.EgNode*)(Module1.ShareNode(@o.pPtr)));
         GC.KeepAlive(@o);
     }
 
