@@ -237,7 +237,7 @@ static int store(Game *g, Type *t, uint8_t *at, const char *v)
     else if (t->kind <= U8) {
         unsigned long long x = v[0] == '-' ? (unsigned long long)strtoll(v, NULL, 0) : strtoull(v, NULL, 0);
         memcpy(at, &x, prim_sizes[t->kind]);
-    } else if (strcmp(v, "null") == 0) *(u32 *)at = 0;
+    } else if (t->kind != VALUETYPE && strcmp(v, "null") == 0) *(u32 *)at = 0;
     else if (t->kind == STRING && quoted) {
         int n = strlen(v) - 2;
         uint8_t *s = AllocateMemory(4 + 2 * n);
