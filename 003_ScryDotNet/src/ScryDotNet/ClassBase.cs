@@ -93,7 +93,11 @@ namespace ScryDotNet
             var tResult = new Dictionary<string, MonoClassField>();
             foreach (NativeFieldHandle field in fieldHandles(inherited))
             {
-                tResult.TryAdd(fieldName(field), new MonoClassField(field));
+                if (!tResult.TryAdd(fieldName(field), new MonoClassField(field)))
+                {
+                    // A hidden parent field: its handle is released here, since no owner keeps it.
+                    field.Dispose();
+                }
             }
             return tResult;
         }
