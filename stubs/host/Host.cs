@@ -1,5 +1,6 @@
 // Stand-in for the host program and its card-data library: only the members that the two controls call.
 using System;
+using System.Collections.Concurrent;
 using System.Collections.Generic;
 using HearthDb.Enums;
 
@@ -42,10 +43,18 @@ namespace Hearthstone_Deck_Tracker.BobsBuddy
 
   public class BobsBuddyInvoker
   {
-    public static BobsBuddyInvoker? GetInstance(Guid gameId, int turn, bool createIfNotExists) => null;
+    private static readonly ConcurrentDictionary<(Guid GameId, int Turn), BobsBuddyInvoker> Instances = new ConcurrentDictionary<(Guid GameId, int Turn), BobsBuddyInvoker>();
+
+    public static BobsBuddyInvoker? GetInstance(Guid gameId, int turn, bool createIfNotExists)
+    {
+      if (createIfNotExists)
+        return Instances.GetOrAdd((gameId, turn), _ => new BobsBuddyInvoker());
+      return Instances.TryGetValue((gameId, turn), out BobsBuddyInvoker? invoker) ? invoker : null;
+    }
 
     public void DoSimulation()
     {
+      // Stand-in for the combat simulator, which the host program runs.
     }
   }
 }
@@ -70,7 +79,9 @@ namespace Hearthstone_Deck_Tracker
 
     public BobsBuddy.BobsBuddyState State { get; set; }
 
-    public int GetTurnNumber() => 0;
+    public int TurnNumber { get; set; }
+
+    public int GetTurnNumber() => TurnNumber;
   }
 
   public static class Core
@@ -85,7 +96,11 @@ namespace Hearthstone_Deck_Tracker
 
   public static class BattlegroundsUtils
   {
-    public static HashSet<Race>? GetAvailableRaces(Guid? gameId) => null;
+    // The races of each game, set by whoever plays the host's part; a game with none yet is absent.
+    public static ConcurrentDictionary<Guid, HashSet<Race>> AvailableRaces { get; } = new ConcurrentDictionary<Guid, HashSet<Race>>();
+
+    public static HashSet<Race>? GetAvailableRaces(Guid? gameId) =>
+      gameId.HasValue && AvailableRaces.TryGetValue(gameId.Value, out HashSet<Race>? races) ? races : null;
   }
 
   public static class HearthDbConverter
