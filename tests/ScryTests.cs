@@ -140,5 +140,22 @@ class Game.SomewhatLongClassName
             unit.Dispose();
             Assert.Equal("Game.Unit", new MonoClass(classHandle).FullName);
         }
+
+        [Fact]
+        public void DisposingTwiceReleasesOnce()
+        {
+            var scry = Attach();
+            MonoImage image = scry.getImage();
+            MonoClass hero = image["Game.Hero"];
+            var hero1 = (MonoObject)image.getValue(new[] { "Game.Hero", "current" });
+            var fields = hero1.getFields(true);
+            foreach (IDisposable owner in new IDisposable[] { hero.getFields(false)["cards"], (MonoStruct)fields["position"], (MonoArray)fields["cards"], hero1, hero, image, scry })
+            {
+                owner.Dispose();
+                owner.Dispose();
+            }
+            using var again = Attach();
+            Assert.Equal("Thrall", again.getImage().getValue(new[] { "Game.Hero", "current", "ally", "name" }));
+        }
     }
 }

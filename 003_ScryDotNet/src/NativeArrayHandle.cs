@@ -67,6 +67,7 @@ public sealed unsafe class NativeArrayHandle: IDisposable
                 Module1.ReleaseSharedCount(@__index);
             }
             Module1.@delete(((void*)__pPtr), 8u);
+            this.pPtr = null;
         }
         GC.KeepAlive(this);
     }

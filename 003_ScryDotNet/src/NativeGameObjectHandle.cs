@@ -50,6 +50,7 @@ public sealed unsafe class NativeGameObjectHandle: IDisposable
                 Module1.ReleaseSharedCount(@__index);
             }
             Module1.@delete(((void*)__pPtr), 8u);
+            this.pPtr = null;
         }
         GC.KeepAlive(this);
     }

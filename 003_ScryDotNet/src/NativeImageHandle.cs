@@ -69,6 +69,7 @@ public sealed unsafe class NativeImageHandle: IDisposable
                 Module1.ReleaseSharedCount(@__index);
             }
             Module1.@delete(((void*)__pPtr), 8u);
+            this.pPtr = null;
         }
         GC.KeepAlive(this);
     }

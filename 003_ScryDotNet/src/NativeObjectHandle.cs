@@ -78,6 +78,7 @@ public sealed unsafe class NativeObjectHandle: IDisposable
                 Module1.ReleaseSharedCount(@__index);
             }
             Module1.@delete(((void*)__pPtr), 8u);
+            this.pPtr = null;
         }
         GC.KeepAlive(this);
     }

@@ -77,6 +77,7 @@ public sealed unsafe class NativeStructHandle: IDisposable
                 Module1.ReleaseSharedCount(@__index);
             }
             Module1.@delete(((void*)__pPtr), 8u);
+            this.pPtr = null;
         }
         GC.KeepAlive(this);
     }
