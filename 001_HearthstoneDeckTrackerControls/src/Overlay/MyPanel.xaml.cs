@@ -15,6 +15,7 @@ namespace Hearthstone_Deck_Tracker.Controls.Overlay;
 public partial class MyPanel : UserControl
 {
   private Lazy<BattlegroundsDb> _db = new Lazy<BattlegroundsDb>();
+  private volatile int _banRun;
 
   public MyPanel()
   {
@@ -25,7 +26,8 @@ public partial class MyPanel : UserControl
   {
     this.UpdateShowBanText();
     this.BanText.Text = "获取禁用种族中";
-    Task.Factory.StartNew(new Action(this.UpdateBan));
+    int run = ++this._banRun;
+    Task.Factory.StartNew(() => this.UpdateBan(run));
   }
 
   public void UpdateShowBanText()
@@ -33,22 +35,24 @@ public partial class MyPanel : UserControl
     this.BanText.Visibility = Config.Instance.ShowBanText ? Visibility.Visible : Visibility.Collapsed;
   }
 
-  private void UpdateBan()
+  private void UpdateBan(int run)
   {
-    // Runs on a worker thread, so these blocking waits never freeze the UI.
-    while (Core.Game.CurrentGameStats == null)
+    // Runs on a worker thread, so these blocking waits never freeze the UI. A later ShowBan, or the
+    // end of the game it began in, stops it.
+    while (Core.Game.CurrentGameStats == null && run == this._banRun)
       Task.Delay(TimeSpan.FromSeconds(0.5)).Wait();
-    while (true)
+    Guid? gameId = Core.Game.CurrentGameStats?.GameId;
+    while (run == this._banRun && Core.Game.CurrentGameStats?.GameId == gameId)
     {
-      HashSet<Race>? availableRaces = BattlegroundsUtils.GetAvailableRaces(new Guid?(Core.Game.CurrentGameStats.GameId));
+      HashSet<Race>? availableRaces = BattlegroundsUtils.GetAvailableRaces(gameId);
       // Two or fewer races counts as not yet known, so polling continues.
       if (availableRaces != null && availableRaces.Count > 2)
       {
         List<Race> unavailableRaces = this._db.Value.Races.Where<Race>((Func<Race, bool>) (x => !availableRaces.Contains(x) && x != Race.INVALID && x != Race.ALL)).ToList<Race>();
         if (unavailableRaces.Count > 0)
         {
-          // BanText belongs to the UI thread, so it is set through its Dispatcher. The loop ends
-          // only once some race is excluded.
+          // BanText belongs to the UI thread, so it is set through its Dispatcher. Once some race
+          // is excluded, the loop ends.
           this.BanText.Dispatcher.Invoke((Action) (() => this.BanText.Text = "禁" + string.Join("，", unavailableRaces.Select<Race, string>((Func<Race, string>) (x => HearthDbConverter.GetLocalizedRace(x))))));
           break;
         }
