@@ -147,9 +147,9 @@ class Game.SomewhatLongClassName
             var scry = Attach();
             MonoImage image = scry.getImage();
             MonoClass hero = image["Game.Hero"];
-            var hero1 = (MonoObject)image.getValue(new[] { "Game.Hero", "current" });
-            var fields = hero1.getFields(true);
-            foreach (IDisposable owner in new IDisposable[] { hero.getFields(false)["cards"], (MonoStruct)fields["position"], (MonoArray)fields["cards"], hero1, hero, image, scry })
+            var current = (MonoObject)image.getValue(new[] { "Game.Hero", "current" });
+            var fields = current.getFields(true);
+            foreach (IDisposable owner in new IDisposable[] { hero.getFields(false)["cards"], (MonoStruct)fields["position"], (MonoArray)fields["cards"], current, hero, image, scry })
             {
                 owner.Dispose();
                 owner.Dispose();
