@@ -15,16 +15,16 @@ public sealed unsafe class NativeArrayHandle: IDisposable
     /// </summary>
     public unsafe NativeArrayHandle(MonoArray* @t)
     {
-        std.EnNode* __tmp_0 = ((std.EnNode*)(Module1.AllocateMemory(8u)));
+        std.EnNode* __tmp_0 = ((std.EnNode*)(Native.AllocateMemory(8u)));
         std.EnNode* __result = null;
         try
         {
-            if (__tmp_0 != null) __result = Module1.CreateArrayNode(__tmp_0, t);
+            if (__tmp_0 != null) __result = Native.CreateArrayNode(__tmp_0, t);
         }
         catch
         {
             // If node creation throws, the new block is freed before rethrowing so it is not lost.
-            Module1.@delete(((void*)__tmp_0), 8u);
+            Native.delete(((void*)__tmp_0), 8u);
             throw;
         }
         this.pPtr = __result;
@@ -49,9 +49,9 @@ public sealed unsafe class NativeArrayHandle: IDisposable
             uint __index = ((uint)((*((int*)(((byte*)__pPtr) + 4)))));
             if (__index != 0u)
             {
-                Module1.ReleaseSharedCount(@__index);
+                Native.ReleaseSharedCount(__index);
             }
-            Module1.@delete(((void*)__pPtr), 8u);
+            Native.delete(((void*)__pPtr), 8u);
         }
         GC.KeepAlive(this);
     }
@@ -64,9 +64,9 @@ public sealed unsafe class NativeArrayHandle: IDisposable
             uint __index = ((uint)((*((int*)(((byte*)__pPtr) + 4)))));
             if (__index != 0u)
             {
-                Module1.ReleaseSharedCount(@__index);
+                Native.ReleaseSharedCount(__index);
             }
-            Module1.@delete(((void*)__pPtr), 8u);
+            Native.delete(((void*)__pPtr), 8u);
             this.pPtr = null;
         }
         GC.KeepAlive(this);

@@ -18,7 +18,7 @@ public sealed unsafe class NativeClassHandle: IDisposable
     /// </summary>
     public unsafe NativeClassHandle(std.EjNode* @t)
     {
-        this.pPtr = Module1.MoveEjNode(((std.EjNode*)(Module1.AllocateMemory(8u))), @t);
+        this.pPtr = Native.MoveEjNode(((std.EjNode*)(Native.AllocateMemory(8u))), @t);
         GC.KeepAlive(this);
     }
 
@@ -28,7 +28,7 @@ public sealed unsafe class NativeClassHandle: IDisposable
     /// </summary>
     public unsafe NativeClassHandle(NativeClassHandle @o)
     {
-        this.pPtr = ((std.EjNode*)(Module1.ShareNode(@o.pPtr)));
+        this.pPtr = ((std.EjNode*)(Native.ShareNode(@o.pPtr)));
         GC.KeepAlive(@o);
     }
 
@@ -50,9 +50,9 @@ public sealed unsafe class NativeClassHandle: IDisposable
             uint __index = ((uint)((*((int*)(((byte*)__pPtr) + 4)))));
             if (__index != 0u)
             {
-                Module1.ReleaseSharedCount(@__index);
+                Native.ReleaseSharedCount(__index);
             }
-            Module1.@delete(((void*)__pPtr), 8u);
+            Native.delete(((void*)__pPtr), 8u);
         }
         GC.KeepAlive(this);
     }
@@ -65,9 +65,9 @@ public sealed unsafe class NativeClassHandle: IDisposable
             uint __index = ((uint)((*((int*)(((byte*)__pPtr) + 4)))));
             if (__index != 0u)
             {
-                Module1.ReleaseSharedCount(@__index);
+                Native.ReleaseSharedCount(__index);
             }
-            Module1.@delete(((void*)__pPtr), 8u);
+            Native.delete(((void*)__pPtr), 8u);
             this.pPtr = null;
         }
         GC.KeepAlive(this);

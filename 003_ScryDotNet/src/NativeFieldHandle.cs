@@ -18,7 +18,7 @@ public sealed unsafe class NativeFieldHandle: IDisposable
     /// </summary>
     public unsafe NativeFieldHandle(std.EiNode* @t)
     {
-        this.pPtr = Module1.MoveEiNode(((std.EiNode*)(Module1.AllocateMemory(8u))), @t);
+        this.pPtr = Native.MoveEiNode(((std.EiNode*)(Native.AllocateMemory(8u))), @t);
         GC.KeepAlive(this);
     }
 
@@ -41,9 +41,9 @@ public sealed unsafe class NativeFieldHandle: IDisposable
             uint __index = ((uint)((*((int*)(((byte*)__pPtr) + 4)))));
             if (__index != 0u)
             {
-                Module1.ReleaseSharedCount(@__index);
+                Native.ReleaseSharedCount(__index);
             }
-            Module1.@delete(((void*)__pPtr), 8u);
+            Native.delete(((void*)__pPtr), 8u);
         }
         GC.KeepAlive(this);
     }
@@ -56,9 +56,9 @@ public sealed unsafe class NativeFieldHandle: IDisposable
             uint __index = ((uint)((*((int*)(((byte*)__pPtr) + 4)))));
             if (__index != 0u)
             {
-                Module1.ReleaseSharedCount(@__index);
+                Native.ReleaseSharedCount(__index);
             }
-            Module1.@delete(((void*)__pPtr), 8u);
+            Native.delete(((void*)__pPtr), 8u);
             this.pPtr = null;
         }
         GC.KeepAlive(this);

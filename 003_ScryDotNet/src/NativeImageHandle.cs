@@ -18,7 +18,7 @@ public sealed unsafe class NativeImageHandle: IDisposable
     /// </summary>
     public unsafe NativeImageHandle(std.EhNode* @t)
     {
-        this.pPtr = Module1.MoveEhNode(((std.EhNode*)(Module1.AllocateMemory(8u))), @t);
+        this.pPtr = Native.MoveEhNode(((std.EhNode*)(Native.AllocateMemory(8u))), @t);
         GC.KeepAlive(this);
     }
 
@@ -28,7 +28,7 @@ public sealed unsafe class NativeImageHandle: IDisposable
     /// </summary>
     public unsafe NativeImageHandle(NativeImageHandle @o)
     {
-        this.pPtr = ((std.EhNode*)(Module1.ShareNode(@o.pPtr)));
+        this.pPtr = ((std.EhNode*)(Native.ShareNode(@o.pPtr)));
         GC.KeepAlive(@o);
     }
 
@@ -51,9 +51,9 @@ public sealed unsafe class NativeImageHandle: IDisposable
             uint __index = ((uint)((*((int*)(((byte*)__pPtr) + 4)))));
             if (__index != 0u)
             {
-                Module1.ReleaseSharedCount(@__index);
+                Native.ReleaseSharedCount(__index);
             }
-            Module1.@delete(((void*)__pPtr), 8u);
+            Native.delete(((void*)__pPtr), 8u);
         }
         GC.KeepAlive(this);
     }
@@ -66,9 +66,9 @@ public sealed unsafe class NativeImageHandle: IDisposable
             uint __index = ((uint)((*((int*)(((byte*)__pPtr) + 4)))));
             if (__index != 0u)
             {
-                Module1.ReleaseSharedCount(@__index);
+                Native.ReleaseSharedCount(__index);
             }
-            Module1.@delete(((void*)__pPtr), 8u);
+            Native.delete(((void*)__pPtr), 8u);
             this.pPtr = null;
         }
         GC.KeepAlive(this);

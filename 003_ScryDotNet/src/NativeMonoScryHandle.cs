@@ -15,16 +15,16 @@ public sealed unsafe class NativeMonoScryHandle: IDisposable
     /// </summary>
     public unsafe NativeMonoScryHandle(MonoScry* @t)
     {
-        std.EkNode* __tmp_0 = ((std.EkNode*)(Module1.AllocateMemory(8u)));
+        std.EkNode* __tmp_0 = ((std.EkNode*)(Native.AllocateMemory(8u)));
         std.EkNode* __result = null;
         try
         {
-            if (__tmp_0 != null) __result = Module1.CreateMonoScryNode(__tmp_0, t);
+            if (__tmp_0 != null) __result = Native.CreateMonoScryNode(__tmp_0, t);
         }
         catch
         {
             // If node creation throws, the new block is freed before rethrowing so it is not lost.
-            Module1.@delete(((void*)__tmp_0), 8u);
+            Native.delete(((void*)__tmp_0), 8u);
             throw;
         }
         this.pPtr = __result;
@@ -59,9 +59,9 @@ public sealed unsafe class NativeMonoScryHandle: IDisposable
             uint __index = ((uint)((*((int*)(((byte*)__pPtr) + 4)))));
             if (__index != 0u)
             {
-                Module1.ReleaseSharedCount(@__index);
+                Native.ReleaseSharedCount(__index);
             }
-            Module1.@delete(((void*)__pPtr), 8u);
+            Native.delete(((void*)__pPtr), 8u);
         }
         GC.KeepAlive(this);
     }
@@ -74,9 +74,9 @@ public sealed unsafe class NativeMonoScryHandle: IDisposable
             uint __index = ((uint)((*((int*)(((byte*)__pPtr) + 4)))));
             if (__index != 0u)
             {
-                Module1.ReleaseSharedCount(@__index);
+                Native.ReleaseSharedCount(__index);
             }
-            Module1.@delete(((void*)__pPtr), 8u);
+            Native.delete(((void*)__pPtr), 8u);
             this.pPtr = null;
         }
         GC.KeepAlive(this);

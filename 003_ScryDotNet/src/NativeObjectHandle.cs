@@ -15,17 +15,17 @@ public sealed unsafe class NativeObjectHandle: IDisposable
     /// </summary>
     public unsafe NativeObjectHandle(MonoObject* @t)
     {
-        std.ElNode* __tmp_0 = ((std.ElNode*)(Module1.AllocateMemory(8u)));
+        std.ElNode* __tmp_0 = ((std.ElNode*)(Native.AllocateMemory(8u)));
         std.ElNode* __result = null;
         try
         {
-            if (__tmp_0 != null) __result = Module1.CreateObjectNode(__tmp_0, t);
+            if (__tmp_0 != null) __result = Native.CreateObjectNode(__tmp_0, t);
         }
         catch
         {
             // If node creation throws, the fresh block is freed before rethrowing so it does not
             // leak.
-            Module1.@delete(((void*)__tmp_0), 8u);
+            Native.delete(((void*)__tmp_0), 8u);
             throw;
         }
         this.pPtr = __result;
@@ -60,9 +60,9 @@ public sealed unsafe class NativeObjectHandle: IDisposable
             uint __index = ((uint)((*((int*)(((byte*)__pPtr) + 4)))));
             if (__index != 0u)
             {
-                Module1.ReleaseSharedCount(@__index);
+                Native.ReleaseSharedCount(__index);
             }
-            Module1.@delete(((void*)__pPtr), 8u);
+            Native.delete(((void*)__pPtr), 8u);
         }
         GC.KeepAlive(this);
     }
@@ -75,9 +75,9 @@ public sealed unsafe class NativeObjectHandle: IDisposable
             uint __index = ((uint)((*((int*)(((byte*)__pPtr) + 4)))));
             if (__index != 0u)
             {
-                Module1.ReleaseSharedCount(@__index);
+                Native.ReleaseSharedCount(__index);
             }
-            Module1.@delete(((void*)__pPtr), 8u);
+            Native.delete(((void*)__pPtr), 8u);
             this.pPtr = null;
         }
         GC.KeepAlive(this);

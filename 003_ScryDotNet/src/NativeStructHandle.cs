@@ -15,16 +15,16 @@ public sealed unsafe class NativeStructHandle: IDisposable
     /// </summary>
     public unsafe NativeStructHandle(MonoStruct* @t)
     {
-        std.EmNode* __tmp_0 = ((std.EmNode*)(Module1.AllocateMemory(8u)));
+        std.EmNode* __tmp_0 = ((std.EmNode*)(Native.AllocateMemory(8u)));
         std.EmNode* __result = null;
         try
         {
-            if (__tmp_0 != null) __result = Module1.CreateStructNode(__tmp_0, t);
+            if (__tmp_0 != null) __result = Native.CreateStructNode(__tmp_0, t);
         }
         catch
         {
             // If node creation throws, the block is freed before rethrowing so it is not leaked.
-            Module1.@delete(((void*)__tmp_0), 8u);
+            Native.delete(((void*)__tmp_0), 8u);
             throw;
         }
         this.pPtr = __result;
@@ -59,9 +59,9 @@ public sealed unsafe class NativeStructHandle: IDisposable
             uint __index = ((uint)((*((int*)(((byte*)__pPtr) + 4)))));
             if (__index != 0u)
             {
-                Module1.ReleaseSharedCount(@__index);
+                Native.ReleaseSharedCount(__index);
             }
-            Module1.@delete(((void*)__pPtr), 8u);
+            Native.delete(((void*)__pPtr), 8u);
         }
         GC.KeepAlive(this);
     }
@@ -74,9 +74,9 @@ public sealed unsafe class NativeStructHandle: IDisposable
             uint __index = ((uint)((*((int*)(((byte*)__pPtr) + 4)))));
             if (__index != 0u)
             {
-                Module1.ReleaseSharedCount(@__index);
+                Native.ReleaseSharedCount(__index);
             }
-            Module1.@delete(((void*)__pPtr), 8u);
+            Native.delete(((void*)__pPtr), 8u);
             this.pPtr = null;
         }
         GC.KeepAlive(this);

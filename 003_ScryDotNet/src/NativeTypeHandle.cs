@@ -19,7 +19,7 @@ public sealed unsafe class NativeTypeHandle: IDisposable
     /// </summary>
     public unsafe NativeTypeHandle(NativeTypeHandle @o)
     {
-        this.pPtr = ((std.EgNode*)(Module1.ShareNode(@o.pPtr)));
+        this.pPtr = ((std.EgNode*)(Native.ShareNode(@o.pPtr)));
         GC.KeepAlive(@o);
     }
 
@@ -42,9 +42,9 @@ public sealed unsafe class NativeTypeHandle: IDisposable
             uint __index = ((uint)((*((int*)(((byte*)__pPtr) + 4)))));
             if (__index != 0u)
             {
-                Module1.ReleaseSharedCount(@__index);
+                Native.ReleaseSharedCount(__index);
             }
-            Module1.@delete(((void*)__pPtr), 8u);
+            Native.delete(((void*)__pPtr), 8u);
         }
         GC.KeepAlive(this);
     }
@@ -57,9 +57,9 @@ public sealed unsafe class NativeTypeHandle: IDisposable
             uint __index = ((uint)((*((int*)(((byte*)__pPtr) + 4)))));
             if (__index != 0u)
             {
-                Module1.ReleaseSharedCount(@__index);
+                Native.ReleaseSharedCount(__index);
             }
-            Module1.@delete(((void*)__pPtr), 8u);
+            Native.delete(((void*)__pPtr), 8u);
             this.pPtr = null;
         }
         GC.KeepAlive(this);

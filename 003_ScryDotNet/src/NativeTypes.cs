@@ -1,5 +1,5 @@
 // The native core's types, as the managed code names them. They are opaque: the code only passes
-// pointers to them and reads their words at the offsets that Module1 knows. A type that code keeps
+// pointers to them and reads their words at the offsets that Native knows. A type that code keeps
 // by value has its native (32-bit) size.
 using System.Runtime.InteropServices;
 

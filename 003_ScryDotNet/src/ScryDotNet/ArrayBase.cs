@@ -52,7 +52,7 @@ namespace ScryDotNet
         /// </summary>
         public unsafe uint size()
         {
-            uint tResult = Module1.GetMonoArrayLength(this._ptr.op_MemberSelection());
+            uint tResult = Native.GetMonoArrayLength(this._ptr.op_MemberSelection());
             GC.KeepAlive(this);
             return tResult;
         }

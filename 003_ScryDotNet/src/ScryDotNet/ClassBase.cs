@@ -57,7 +57,7 @@ namespace ScryDotNet
         public unsafe string getName()
         {
             KlString name;
-            Module1.GetMonoClassName(this._ptr.op_MemberSelection(), &name);
+            Native.GetMonoClassName(this._ptr.op_MemberSelection(), &name);
             GC.KeepAlive(this);
             return readString(&name);
         }
@@ -68,7 +68,7 @@ namespace ScryDotNet
         public unsafe string getFullName()
         {
             KlString space;
-            Module1.GetMonoClassNamespace(this._ptr.op_MemberSelection(), &space);
+            Native.GetMonoClassNamespace(this._ptr.op_MemberSelection(), &space);
             GC.KeepAlive(this);
             string tResult = readString(&space);
             return tResult.Length == 0 ? getName() : tResult + "." + getName();
@@ -80,7 +80,7 @@ namespace ScryDotNet
         public unsafe MonoClass getParent()
         {
             std.EjNode parent;
-            Module1.GetMonoClassParent(this._ptr.op_MemberSelection(), &parent);
+            Native.GetMonoClassParent(this._ptr.op_MemberSelection(), &parent);
             GC.KeepAlive(this);
             return *(int*)&parent == 0 ? null : new MonoClass(new NativeClassHandle(&parent));
         }
@@ -112,13 +112,13 @@ namespace ScryDotNet
             foreach (NativeFieldHandle field in fieldHandles(inherited))
             {
                 std.EgNode type;
-                Module1.GetMonoFieldType(field.op_MemberSelection(), &type);
-                bool isStatic = Module1.IsMonoTypeStatic((MonoType*)(*(int*)&type));
-                Module1.ReleaseEgNode(&type);
+                Native.GetMonoFieldType(field.op_MemberSelection(), &type);
+                bool isStatic = Native.IsMonoTypeStatic((MonoType*)(*(int*)&type));
+                Native.ReleaseEgNode(&type);
                 if (isStatic == statics)
                 {
                     _MonoValue value;
-                    Module1.GetMonoFieldValue(field.op_MemberSelection(), &value, data);
+                    Native.GetMonoFieldValue(field.op_MemberSelection(), &value, data);
                     tResult.TryAdd(fieldName(field), readValue(&value));
                 }
                 field.Dispose();
@@ -136,11 +136,11 @@ namespace ScryDotNet
             for (MonoClass klass = this; klass != null; klass = inherited ? klass.getParent() : null)
             {
                 global::MonoClass* native = klass._ptr.op_MemberSelection();
-                int count = Module1.GetMonoClassFieldCount(native);
+                int count = Native.GetMonoClassFieldCount(native);
                 for (int i = 0; i < count; i++)
                 {
                     std.EiNode field;
-                    tResult.Add(new NativeFieldHandle(Module1.GetMonoClassField(native, &field, i)));
+                    tResult.Add(new NativeFieldHandle(Native.GetMonoClassField(native, &field, i)));
                 }
                 GC.KeepAlive(klass);
             }
@@ -150,7 +150,7 @@ namespace ScryDotNet
         private static unsafe string fieldName(NativeFieldHandle field)
         {
             KlString name;
-            Module1.GetMonoFieldName(field.op_MemberSelection(), &name);
+            Native.GetMonoFieldName(field.op_MemberSelection(), &name);
             GC.KeepAlive(field);
             return readString(&name);
         }
@@ -160,8 +160,8 @@ namespace ScryDotNet
         /// </summary>
         internal static unsafe string readString(KlString* text)
         {
-            string tResult = new string(Module1.GetKlChars(text), 0, (int)Module1.GetKlLength(text), Encoding.UTF8);
-            Module1.DestroyKlString(text);
+            string tResult = new string(Native.GetKlChars(text), 0, (int)Native.GetKlLength(text), Encoding.UTF8);
+            Native.DestroyKlString(text);
             return tResult;
         }
 
@@ -171,9 +171,9 @@ namespace ScryDotNet
         internal static unsafe void writeString(KlString* text, string value)
         {
             byte[] bytes = Encoding.UTF8.GetBytes(value);
-            Module1.InitKlString(text);
-            Module1.ResizeKlString(text, (uint)bytes.Length, 0);
-            Marshal.Copy(bytes, 0, (IntPtr)Module1.GetKlChars(text), bytes.Length);
+            Native.InitKlString(text);
+            Native.ResizeKlString(text, (uint)bytes.Length, 0);
+            Marshal.Copy(bytes, 0, (IntPtr)Native.GetKlChars(text), bytes.Length);
         }
 
         /// <summary>
@@ -183,48 +183,48 @@ namespace ScryDotNet
         /// </summary>
         internal static unsafe object readValue(_MonoValue* value)
         {
-            LinkPointer* link = Module1.GetLinkPointer((LinkHolder*)value);
-            switch (Module1.GetLinkIndex((LinkHolder*)value))
+            LinkPointer* link = Native.GetLinkPointer((LinkHolder*)value);
+            switch (Native.GetLinkIndex((LinkHolder*)value))
             {
-                case 0: return *Module1.GetLinkBool(link);
-                case 1: return *Module1.GetLinkByte((ByteLink*)link);
-                case 2: return *Module1.GetLinkSByte((SByteLink*)link);
-                case 3: return *Module1.GetLinkUShort((UShortLink*)link);
-                case 4: return *Module1.GetLinkShort((ShortLink*)link);
-                case 5: return *Module1.GetLinkUInt((UIntLink*)link);
-                case 6: return *Module1.GetLinkInt((IntLink*)link);
-                case 7: return *Module1.GetLinkULong((ULongLink*)link);
-                case 8: return *Module1.GetLinkLong((LongLink*)link);
-                case 9: return (char)(byte)*Module1.GetLinkSByteAlt((SByteLinkAlt*)link);
-                case 10: return *Module1.GetLinkFloat((FloatLink*)link);
-                case 11: return *Module1.GetLinkDouble((DoubleLink*)link);
+                case 0: return *Native.GetLinkBool(link);
+                case 1: return *Native.GetLinkByte((ByteLink*)link);
+                case 2: return *Native.GetLinkSByte((SByteLink*)link);
+                case 3: return *Native.GetLinkUShort((UShortLink*)link);
+                case 4: return *Native.GetLinkShort((ShortLink*)link);
+                case 5: return *Native.GetLinkUInt((UIntLink*)link);
+                case 6: return *Native.GetLinkInt((IntLink*)link);
+                case 7: return *Native.GetLinkULong((ULongLink*)link);
+                case 8: return *Native.GetLinkLong((LongLink*)link);
+                case 9: return (char)(byte)*Native.GetLinkSByteAlt((SByteLinkAlt*)link);
+                case 10: return *Native.GetLinkFloat((FloatLink*)link);
+                case 11: return *Native.GetLinkDouble((DoubleLink*)link);
                 case 12:
                 {
-                    MaString* text = Module1.GetLinkString((MaybeLink*)link);
-                    string tResult = new string(Module1.GetMaCharAt(text, 0), 0, (int)Module1.GetMaLength(text));
-                    Module1.DestroyMaString(text);
+                    MaString* text = Native.GetLinkString((MaybeLink*)link);
+                    string tResult = new string(Native.GetMaCharAt(text, 0), 0, (int)Native.GetMaLength(text));
+                    Native.DestroyMaString(text);
                     return tResult;
                 }
-                case 13: return new MonoClass(new NativeClassHandle(Module1.GetItemHandle((ItemHandleSource*)link)));
+                case 13: return new MonoClass(new NativeClassHandle(Native.GetItemHandle((ItemHandleSource*)link)));
                 case 14:
                 {
-                    std.ElNode* node = Module1.GetItemPointer((ItemPointerSource*)link);
-                    MonoObject tResult = *(int*)node == 0 ? null : new MonoObject(new NativeObjectHandle(Module1.GetMonoObject((QiHandle*)node)));
-                    Module1.ReleaseElNode(node);
+                    std.ElNode* node = Native.GetItemPointer((ItemPointerSource*)link);
+                    MonoObject tResult = *(int*)node == 0 ? null : new MonoObject(new NativeObjectHandle(Native.GetMonoObject((QiHandle*)node)));
+                    Native.ReleaseElNode(node);
                     return tResult;
                 }
                 case 15:
                 {
-                    std.EmNode* node = Module1.GetItemRef((ItemRefSource*)link);
-                    MonoStruct tResult = new MonoStruct(new NativeStructHandle(Module1.GetMonoStruct((QhHandle*)node)));
-                    Module1.ReleaseEmNode(node);
+                    std.EmNode* node = Native.GetItemRef((ItemRefSource*)link);
+                    MonoStruct tResult = new MonoStruct(new NativeStructHandle(Native.GetMonoStruct((QhHandle*)node)));
+                    Native.ReleaseEmNode(node);
                     return tResult;
                 }
                 case 16:
                 {
-                    std.EnNode* node = Module1.GetItemBlock((ItemBlockSource*)link);
+                    std.EnNode* node = Native.GetItemBlock((ItemBlockSource*)link);
                     MonoArray tResult = *(int*)node == 0 ? null : new MonoArray(new NativeArrayHandle((global::MonoArray*)(*(int*)node)));
-                    Module1.ReleaseEnNode(node);
+                    Native.ReleaseEnNode(node);
                     return tResult;
                 }
             }
@@ -237,7 +237,7 @@ namespace ScryDotNet
         /// </summary>
         public unsafe void* getBaseAddress()
         {
-            void* tResult = Module1.GetMonoClassStaticData(this._ptr.op_MemberSelection());
+            void* tResult = Native.GetMonoClassStaticData(this._ptr.op_MemberSelection());
             GC.KeepAlive(this);
             return tResult;
         }

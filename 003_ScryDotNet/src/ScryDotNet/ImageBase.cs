@@ -61,8 +61,8 @@ namespace ScryDotNet
             KlString key;
             MonoClass.writeString(&key, name);
             std.EjNode klass;
-            Module1.GetMonoImageClass(this._ptr.op_MemberSelection(), &klass, &key);
-            Module1.DestroyKlString(&key);
+            Native.GetMonoImageClass(this._ptr.op_MemberSelection(), &klass, &key);
+            Native.DestroyKlString(&key);
             GC.KeepAlive(this);
             return *(int*)&klass == 0 ? null : new MonoClass(new NativeClassHandle(&klass));
         }

@@ -58,14 +58,14 @@ namespace ScryDotNet
 
         private static unsafe NativeMonoScryHandle attach(int processId)
         {
-            Scry* scry = Module1.GetScryByIndex(processId);
+            Scry* scry = Native.GetScryByIndex(processId);
             if (scry == null)
             {
                 throw new InvalidOperationException("Cannot attach to process " + processId + ".");
             }
             // The view is 16 bytes: its shared count, its flags and the Scry it reads through.
-            global::MonoScry* view = (global::MonoScry*)Module1.AllocateMemory(16u);
-            return new NativeMonoScryHandle(Module1.ScryFindSource(view, (DsBuffer*)scry));
+            global::MonoScry* view = (global::MonoScry*)Native.AllocateMemory(16u);
+            return new NativeMonoScryHandle(Native.ScryFindSource(view, (DsBuffer*)scry));
         }
 
         /// <summary>
@@ -76,8 +76,8 @@ namespace ScryDotNet
             KlString key;
             MonoClass.writeString(&key, name);
             std.EhNode image;
-            Module1.ScryNextLine(this._ptr.op_MemberSelection(), &image, &key);
-            Module1.DestroyKlString(&key);
+            Native.ScryNextLine(this._ptr.op_MemberSelection(), &image, &key);
+            Native.DestroyKlString(&key);
             GC.KeepAlive(this);
             return *(int*)&image == 0 ? null : new MonoImage(new NativeImageHandle(&image));
         }

@@ -56,7 +56,7 @@ namespace ScryDotNet
         public unsafe MonoClass getClass()
         {
             std.EjNode klass;
-            Module1.GetMonoObjectClass(this._ptr.op_MemberSelection(), &klass);
+            Native.GetMonoObjectClass(this._ptr.op_MemberSelection(), &klass);
             GC.KeepAlive(this);
             return new MonoClass(new NativeClassHandle(&klass));
         }
@@ -75,7 +75,7 @@ namespace ScryDotNet
         public unsafe void* getBaseAddress()
         {
             // KeepAlive keeps this object and its handle reachable until the native call returns.
-            void* tResult = Module1.GetMonoObjectData(this._ptr.op_MemberSelection());
+            void* tResult = Native.GetMonoObjectData(this._ptr.op_MemberSelection());
             GC.KeepAlive(this);
             return tResult;
         }

@@ -56,14 +56,14 @@ namespace ScryDotNet
         public unsafe MonoClass getClass()
         {
             std.EjNode klass;
-            Module1.GetMonoStructClass(this._ptr.op_MemberSelection(), &klass);
+            Native.GetMonoStructClass(this._ptr.op_MemberSelection(), &klass);
             GC.KeepAlive(this);
             return new MonoClass(new NativeClassHandle(&klass));
         }
 
         public unsafe void* getBaseAddress()
         {
-            void* tResult = Module1.GetMonoStructData(this._ptr.op_MemberSelection());
+            void* tResult = Native.GetMonoStructData(this._ptr.op_MemberSelection());
             GC.KeepAlive(this);
             return tResult;
         }

@@ -11,7 +11,7 @@ using std;
 /// SuppressUnmanagedCodeSecurity, so the runtime skips its unmanaged-code security stack walk on
 /// each call. Any code that can reach these internal members reaches the native side directly.
 /// </summary>
-internal partial class Module1
+internal partial class Native
 {
 	/// <summary>
 	/// FixedAddressValueType keeps this static at one address for its whole lifetime, so native

@@ -1,6 +1,6 @@
 using std;
 
-internal partial class Module1
+internal partial class Native
 {
     /// <summary>
     /// The pair is handled as the map root at offset 0, so byy does the whole copy. self is

@@ -1,7 +1,7 @@
 using System;
 using std;
 
-internal partial class Module1
+internal partial class Native
 {
     /// <summary>
     /// These conversions only reinterpret the address. No value is converted, so the target type

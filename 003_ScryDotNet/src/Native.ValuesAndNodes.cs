@@ -4,7 +4,7 @@ using System.Runtime.InteropServices;
 using ScryDotNet;
 using std;
 
-internal partial class Module1 {
+internal partial class Native {
     /// <summary>
     /// The short is returned only when the tag is 4. Any other tag goes to ThrowBadVariantAccess.
     /// </summary>

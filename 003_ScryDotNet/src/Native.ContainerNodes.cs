@@ -2,7 +2,7 @@ using System;
 using std;
 using System.Runtime.InteropServices;
 
-internal partial class Module1
+internal partial class Native
 {
 	/// <summary>
 	/// Moves both 32-bit words into self and then zeroes them in _Right, so only self refers to
