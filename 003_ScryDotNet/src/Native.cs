@@ -3,7 +3,6 @@ using System.Runtime.ConstrainedExecution;
 using System.Runtime.InteropServices;
 using System.Security;
 using ScryDotNet;
-using b;
 using std;
 
 /// <summary>

@@ -3,10 +3,6 @@
 // by value has its native (32-bit) size.
 using System.Runtime.InteropServices;
 
-namespace b
-{
-}
-
 namespace std
 {
     public struct EdNode { }
