@@ -9,5 +9,5 @@ public partial class HoverCardDisplay : UserControl
   /// </summary>
   public HoverCardDisplay() => this.InitializeComponent();
 
-  public void SetCard(Hearthstone.Card card) => this.CardObj.DataContext = (object) card;
+  public void SetCard(Hearthstone.Card card) => this.CardObj.DataContext = card;
 }

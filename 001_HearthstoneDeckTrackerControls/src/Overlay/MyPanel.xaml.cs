@@ -48,12 +48,12 @@ public partial class MyPanel : UserControl
       // Two or fewer races counts as not yet known, so polling continues.
       if (availableRaces != null && availableRaces.Count > 2)
       {
-        List<Race> unavailableRaces = this._db.Value.Races.Where<Race>((Func<Race, bool>) (x => !availableRaces.Contains(x) && x != Race.INVALID && x != Race.ALL)).ToList<Race>();
+        List<Race> unavailableRaces = this._db.Value.Races.Where(x => !availableRaces.Contains(x) && x != Race.INVALID && x != Race.ALL).ToList();
         if (unavailableRaces.Count > 0)
         {
           // BanText belongs to the UI thread, so it is set through its Dispatcher. Once some race
           // is excluded, the loop ends.
-          this.BanText.Dispatcher.Invoke((Action) (() => this.BanText.Text = "禁" + string.Join("，", unavailableRaces.Select<Race, string>((Func<Race, string>) (x => HearthDbConverter.GetLocalizedRace(x))))));
+          this.BanText.Dispatcher.Invoke((Action) (() => this.BanText.Text = "禁" + string.Join("，", unavailableRaces.Select(x => HearthDbConverter.GetLocalizedRace(x)))));
           break;
         }
       }
