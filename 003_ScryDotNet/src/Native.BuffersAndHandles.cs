@@ -238,37 +238,37 @@ internal partial class Native
 
     internal static unsafe void* DestroyEpNode(EpNode* self, uint flags) { uint handle; handle = (uint)(*(int*)((nint)self + 4)); if (handle != 0) { atx(handle); } if ((flags & 1) != 0) { delete((void*)self, 8); } return (void*)self; }
 
-    internal static unsafe void* DestroyEoNode(EoNode* self, uint flags) { uint handle; handle = (uint)(*(int*)((nint)self + 4)); if (handle != 0) { atx(handle); } if ((flags & 1) != 0) { delete((void*)self, 8); } return (void*)self; }
+    internal static unsafe void* DestroyUnrealObjectNode(UnrealObjectNode* self, uint flags) { uint handle; handle = (uint)(*(int*)((nint)self + 4)); if (handle != 0) { atx(handle); } if ((flags & 1) != 0) { delete((void*)self, 8); } return (void*)self; }
 
-    internal static unsafe void* DestroyEnNode(EnNode* self, uint flags) { uint handle; handle = (uint)(*(int*)((nint)self + 4)); if (handle != 0) { atx(handle); } if ((flags & 1) != 0) { delete((void*)self, 8); } return (void*)self; }
+    internal static unsafe void* DestroyArrayNode(ArrayNode* self, uint flags) { uint handle; handle = (uint)(*(int*)((nint)self + 4)); if (handle != 0) { atx(handle); } if ((flags & 1) != 0) { delete((void*)self, 8); } return (void*)self; }
 
-    internal static unsafe void* DestroyEmNode(EmNode* self, uint flags) { uint handle; handle = (uint)(*(int*)((nint)self + 4)); if (handle != 0) { atx(handle); } if ((flags & 1) != 0) { delete((void*)self, 8); } return (void*)self; }
+    internal static unsafe void* DestroyStructNode(StructNode* self, uint flags) { uint handle; handle = (uint)(*(int*)((nint)self + 4)); if (handle != 0) { atx(handle); } if ((flags & 1) != 0) { delete((void*)self, 8); } return (void*)self; }
 
-    internal static unsafe void* DestroyElNode(ElNode* self, uint flags) { uint handle; handle = (uint)(*(int*)((nint)self + 4)); if (handle != 0) { atx(handle); } if ((flags & 1) != 0) { delete((void*)self, 8); } return (void*)self; }
+    internal static unsafe void* DestroyObjectNode(ObjectNode* self, uint flags) { uint handle; handle = (uint)(*(int*)((nint)self + 4)); if (handle != 0) { atx(handle); } if ((flags & 1) != 0) { delete((void*)self, 8); } return (void*)self; }
 
-    internal static unsafe void* DestroyEkNode(EkNode* self, uint flags) { uint handle; handle = (uint)(*(int*)((nint)self + 4)); if (handle != 0) { atx(handle); } if ((flags & 1) != 0) { delete((void*)self, 8); } return (void*)self; }
+    internal static unsafe void* DestroyMonoScryNode(MonoScryNode* self, uint flags) { uint handle; handle = (uint)(*(int*)((nint)self + 4)); if (handle != 0) { atx(handle); } if ((flags & 1) != 0) { delete((void*)self, 8); } return (void*)self; }
 
-    internal static unsafe void* DestroyEjNode(EjNode* self, uint flags) { uint handle; handle = (uint)(*(int*)((nint)self + 4)); if (handle != 0) { atx(handle); } if ((flags & 1) != 0) { delete((void*)self, 8); } return (void*)self; }
+    internal static unsafe void* DestroyClassNode(ClassNode* self, uint flags) { uint handle; handle = (uint)(*(int*)((nint)self + 4)); if (handle != 0) { atx(handle); } if ((flags & 1) != 0) { delete((void*)self, 8); } return (void*)self; }
 
     internal static unsafe SwapNodeB* ResetTqHandle(SwapNodeB* self) { *(int*)((nint)self + 4) = 0; *(int*)((nint)self + 0) = 0; return self; }
 
-    internal static unsafe void* DestroyEiNode(EiNode* self, uint flags) { uint handle; handle = (uint)(*(int*)((nint)self + 4)); if (handle != 0) { atx(handle); } if ((flags & 1) != 0) { delete((void*)self, 8); } return (void*)self; }
+    internal static unsafe void* DestroyFieldNode(FieldNode* self, uint flags) { uint handle; handle = (uint)(*(int*)((nint)self + 4)); if (handle != 0) { atx(handle); } if ((flags & 1) != 0) { delete((void*)self, 8); } return (void*)self; }
 
     internal static unsafe SwapNodeC* ResetTrHandle(SwapNodeC* self) { *(int*)((nint)self + 4) = 0; *(int*)((nint)self + 0) = 0; return self; }
 
-    internal static unsafe void* DestroyEhNode(EhNode* self, uint flags) { uint handle; handle = (uint)(*(int*)((nint)self + 4)); if (handle != 0) { atx(handle); } if ((flags & 1) != 0) { delete((void*)self, 8); } return (void*)self; }
+    internal static unsafe void* DestroyImageNode(ImageNode* self, uint flags) { uint handle; handle = (uint)(*(int*)((nint)self + 4)); if (handle != 0) { atx(handle); } if ((flags & 1) != 0) { delete((void*)self, 8); } return (void*)self; }
 
-    internal static unsafe void* DestroyEgNode(EgNode* self, uint flags) { uint handle; handle = (uint)(*(int*)((nint)self + 4)); if (handle != 0) { atx(handle); } if ((flags & 1) != 0) { delete((void*)self, 8); } return (void*)self; }
+    internal static unsafe void* DestroyTypeNode(TypeNode* self, uint flags) { uint handle; handle = (uint)(*(int*)((nint)self + 4)); if (handle != 0) { atx(handle); } if ((flags & 1) != 0) { delete((void*)self, 8); } return (void*)self; }
 
-    internal static unsafe void* DestroyEfNode(EfNode* self, uint flags) { uint handle; handle = (uint)(*(int*)((nint)self + 4)); if (handle != 0) { atx(handle); } if ((flags & 1) != 0) { delete((void*)self, 8); } return (void*)self; }
+    internal static unsafe void* DestroyScryNode(ScryNode* self, uint flags) { uint handle; handle = (uint)(*(int*)((nint)self + 4)); if (handle != 0) { atx(handle); } if ((flags & 1) != 0) { delete((void*)self, 8); } return (void*)self; }
 
     internal static unsafe SwapNodeK* ResetTsHandle(SwapNodeK* self) { *(int*)((nint)self + 4) = 0; *(int*)((nint)self + 0) = 0; return self; }
 
-    internal static unsafe void* DestroyEeNode(EeNode* self, uint flags) { uint handle; handle = (uint)(*(int*)((nint)self + 4)); if (handle != 0) { atx(handle); } if ((flags & 1) != 0) { delete((void*)self, 8); } return (void*)self; }
+    internal static unsafe void* DestroySceneNode(SceneNode* self, uint flags) { uint handle; handle = (uint)(*(int*)((nint)self + 4)); if (handle != 0) { atx(handle); } if ((flags & 1) != 0) { delete((void*)self, 8); } return (void*)self; }
 
     internal static unsafe SwapNodeD* ResetTtHandle(SwapNodeD* self) { *(int*)((nint)self + 4) = 0; *(int*)((nint)self + 0) = 0; return self; }
 
-    internal static unsafe void* DestroyEdNode(EdNode* self, uint flags) { uint handle; handle = (uint)(*(int*)((nint)self + 4)); if (handle != 0) { atx(handle); } if ((flags & 1) != 0) { delete((void*)self, 8); } return (void*)self; }
+    internal static unsafe void* DestroyGameObjectNode(GameObjectNode* self, uint flags) { uint handle; handle = (uint)(*(int*)((nint)self + 4)); if (handle != 0) { atx(handle); } if ((flags & 1) != 0) { delete((void*)self, 8); } return (void*)self; }
 
     internal static unsafe SwapNodeE* ResetTuHandle(SwapNodeE* self) { *(int*)((nint)self + 4) = 0; *(int*)((nint)self + 0) = 0; return self; }
 
@@ -429,7 +429,7 @@ internal partial class Native
     /// past the start. Any earlier block in offset 0 is overwritten without being freed, so the
     /// caller must release it first.
     /// </summary>
-    internal static unsafe void ReallocateNbBuffer(AllocatorView* self, uint _Newcapacity) { EjNode* buffer = cdj((NodeValue*)((nint)self + 0), _Newcapacity); *(int*)((nint)self + 0) = (int)buffer; *(int*)((nint)self + 4) = (int)buffer; *(int*)((nint)self + 8) = (int)((int)(_Newcapacity * 8) + (nint)buffer); }
+    internal static unsafe void ReallocateNbBuffer(AllocatorView* self, uint _Newcapacity) { ClassNode* buffer = cdj((NodeValue*)((nint)self + 0), _Newcapacity); *(int*)((nint)self + 0) = (int)buffer; *(int*)((nint)self + 4) = (int)buffer; *(int*)((nint)self + 8) = (int)((int)(_Newcapacity * 8) + (nint)buffer); }
 
     internal static unsafe NodeValue* PassThroughVl(NodeValue* self, NodeValue* _Al) { return self; }
 

@@ -57,7 +57,7 @@ internal partial class Native
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool IsNodeBelowKey(NodeListHead* self, ListNodeLeaf* _Bound, KlString* _Keyval) => *(sbyte*)((nint)_Bound + 13) == 0 && CompareKlStrings(_Keyval, (KlString*)((nint)_Bound + 16)) >= 0;
 
-	internal static unsafe EgNode* ReturnNodePointer04(EgNode* _Arg) => _Arg;
+	internal static unsafe TypeNode* ReturnNodePointer04(TypeNode* _Arg) => _Arg;
 
 	internal static unsafe void MoveAssignPair05(StlNodeUi* self, StlNodeUi* _Right)
 	{
@@ -67,7 +67,7 @@ internal partial class Native
 		*(int*)((nint)_Right + 4) = 0;
 	}
 
-	internal static unsafe EkNode* ReturnNodePointer05(EkNode* _Arg) => _Arg;
+	internal static unsafe MonoScryNode* ReturnNodePointer05(MonoScryNode* _Arg) => _Arg;
 
 	internal static unsafe void MoveAssignPair06(StlNodeUj* self, StlNodeUj* _Right)
 	{
@@ -77,7 +77,7 @@ internal partial class Native
 		*(int*)((nint)_Right + 4) = 0;
 	}
 
-	internal static unsafe EnNode* ReturnNodePointer06(EnNode* _Arg) => _Arg;
+	internal static unsafe ArrayNode* ReturnNodePointer06(ArrayNode* _Arg) => _Arg;
 
 	internal static unsafe void MoveAssignPair07(StlNodeUk* self, StlNodeUk* _Right)
 	{
@@ -87,7 +87,7 @@ internal partial class Native
 		*(int*)((nint)_Right + 4) = 0;
 	}
 
-	internal static unsafe EmNode* ReturnNodePointer07(EmNode* _Arg) => _Arg;
+	internal static unsafe StructNode* ReturnNodePointer07(StructNode* _Arg) => _Arg;
 
 	internal static unsafe void MoveAssignPair08(QhHandle* self, QhHandle* _Right)
 	{
@@ -97,7 +97,7 @@ internal partial class Native
 		*(int*)((nint)_Right + 4) = 0;
 	}
 
-	internal static unsafe ElNode* ReturnNodePointer08(ElNode* _Arg) => _Arg;
+	internal static unsafe ObjectNode* ReturnNodePointer08(ObjectNode* _Arg) => _Arg;
 
 	internal static unsafe void MoveAssignPair09(QiHandle* self, QiHandle* _Right)
 	{
@@ -107,7 +107,7 @@ internal partial class Native
 		*(int*)((nint)_Right + 4) = 0;
 	}
 
-	internal static unsafe EjNode* ReturnNodePointer09(EjNode* _Arg) => _Arg;
+	internal static unsafe ClassNode* ReturnNodePointer09(ClassNode* _Arg) => _Arg;
 
 	internal static unsafe void MoveAssignPair10(NodePairHolder* self, NodePairHolder* _Right)
 	{
@@ -117,7 +117,7 @@ internal partial class Native
 		*(int*)((nint)_Right + 4) = 0;
 	}
 
-	internal static unsafe EfNode* ReturnNodePointer10(EfNode* _Arg) => _Arg;
+	internal static unsafe ScryNode* ReturnNodePointer10(ScryNode* _Arg) => _Arg;
 
 	internal static unsafe void MoveAssignPair11(StlNodeUl* self, StlNodeUl* _Right)
 	{
@@ -318,7 +318,7 @@ internal partial class Native
 		}
 	}
 
-	internal static unsafe void ReleaseNodeBuffer03(EoNode* _Obj)
+	internal static unsafe void ReleaseNodeBuffer03(UnrealObjectNode* _Obj)
 	{
 		uint buffer = (uint)(*(int*)((nint)_Obj + 4));
 		if (buffer != 0u)
@@ -366,7 +366,7 @@ internal partial class Native
 
 	internal static unsafe void InvokeFunctorAtIndex05(uint _Idx, LinkPointer* _Obj, StlFunctorVv* _Func) => ddx(_Idx + 1u, _Func, _Obj);
 
-	internal static unsafe void ReleaseNodeBuffer05(EjNode* _Obj)
+	internal static unsafe void ReleaseNodeBuffer05(ClassNode* _Obj)
 	{
 		uint buffer = (uint)(*(int*)((nint)_Obj + 4));
 		if (buffer != 0u)
@@ -375,7 +375,7 @@ internal partial class Native
 		}
 	}
 
-	internal static unsafe void ReleaseNodeBuffer06(ElNode* _Obj)
+	internal static unsafe void ReleaseNodeBuffer06(ObjectNode* _Obj)
 	{
 		uint buffer = (uint)(*(int*)((nint)_Obj + 4));
 		if (buffer != 0u)
@@ -384,7 +384,7 @@ internal partial class Native
 		}
 	}
 
-	internal static unsafe void ReleaseNodeBuffer07(EmNode* _Obj)
+	internal static unsafe void ReleaseNodeBuffer07(StructNode* _Obj)
 	{
 		uint buffer = (uint)(*(int*)((nint)_Obj + 4));
 		if (buffer != 0u)
@@ -393,7 +393,7 @@ internal partial class Native
 		}
 	}
 
-	internal static unsafe void ReleaseNodeBuffer08(EnNode* _Obj)
+	internal static unsafe void ReleaseNodeBuffer08(ArrayNode* _Obj)
 	{
 		uint buffer = (uint)(*(int*)((nint)_Obj + 4));
 		if (buffer != 0u)
@@ -534,11 +534,11 @@ internal partial class Native
 	/// or the exit test never matches. For example, _First 0x1000 and _Last 0x1018 read 0x1004,
 	/// 0x100C and 0x1014. _Al is not read.
 	/// </summary>
-	internal static unsafe void ReleaseNodeRange01(EjNode* _First, EjNode* _Last, NodeValue* _Al)
+	internal static unsafe void ReleaseNodeRange01(ClassNode* _First, ClassNode* _Last, NodeValue* _Al)
 	{
 		if ((nint)_First != (nint)_Last)
 		{
-			EjNode* ptr = (EjNode*)((nint)_First + 4);
+			ClassNode* ptr = (ClassNode*)((nint)_First + 4);
 			do
 			{
 				uint buffer = (uint)(*(int*)ptr);
@@ -548,7 +548,7 @@ internal partial class Native
 				}
 				// ptr stays 4 bytes into the element, so the exit test subtracts 4 before
 				// comparing with _Last.
-				ptr = (EjNode*)((nint)ptr + 8);
+				ptr = (ClassNode*)((nint)ptr + 8);
 			}
 			while ((nint)ptr - 4 != (nint)_Last);
 		}
@@ -576,11 +576,11 @@ internal partial class Native
 	/// <summary>
 	/// Same walk as ReleaseNodeRange01.
 	/// </summary>
-	internal static unsafe void ReleaseNodeRange02(EdNode* _First, EdNode* _Last, NodeIndexHolder* _Al)
+	internal static unsafe void ReleaseNodeRange02(GameObjectNode* _First, GameObjectNode* _Last, NodeIndexHolder* _Al)
 	{
 		if ((nint)_First != (nint)_Last)
 		{
-			EdNode* ptr = (EdNode*)((nint)_First + 4);
+			GameObjectNode* ptr = (GameObjectNode*)((nint)_First + 4);
 			do
 			{
 				uint buffer = (uint)(*(int*)ptr);
@@ -588,7 +588,7 @@ internal partial class Native
 				{
 					atx(buffer);
 				}
-				ptr = (EdNode*)((nint)ptr + 8);
+				ptr = (GameObjectNode*)((nint)ptr + 8);
 			}
 			while ((nint)ptr - 4 != (nint)_Last);
 		}

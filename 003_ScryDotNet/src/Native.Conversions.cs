@@ -25,8 +25,8 @@ internal partial class Native
     internal static unsafe EvNode* LongSourceToEvNode(LongSource* _Obj){ return (EvNode*)_Obj; }
     internal static unsafe EqNode* BoolStorageToEqNode(BoolStorage* _Obj){ return (EqNode*)_Obj; }
     internal static unsafe EqNode* LongSourceToEqNode(LongSource* _Obj){ return (EqNode*)_Obj; }
-    internal static unsafe EoNode* BoolStorageToEoNode(BoolStorage* _Obj){ return (EoNode*)_Obj; }
-    internal static unsafe EoNode* LongSourceToEoNode(LongSource* _Obj){ return (EoNode*)_Obj; }
+    internal static unsafe UnrealObjectNode* BoolStorageToUnrealObjectNode(BoolStorage* _Obj){ return (UnrealObjectNode*)_Obj; }
+    internal static unsafe UnrealObjectNode* LongSourceToUnrealObjectNode(LongSource* _Obj){ return (UnrealObjectNode*)_Obj; }
     internal static unsafe ArrayValue* BoolStorageToArrayValue(BoolStorage* _Obj){ return (ArrayValue*)_Obj; }
     internal static unsafe ArrayValue* ArrayHandleToArrayValue(ArrayHandle* _Obj){ return (ArrayValue*)_Obj; }
     internal static unsafe bool* BoolStorageToBool(BoolStorage* _Obj){ return (bool*)_Obj; }
@@ -57,8 +57,8 @@ internal partial class Native
     internal static unsafe EvNode* LongSourceToEvNodeAlt(LongSource* _Obj){ return (EvNode*)_Obj; }
     internal static unsafe EqNode* BoolStorageToEqNodeAlt(BoolStorage* _Obj){ return (EqNode*)_Obj; }
     internal static unsafe EqNode* LongSourceToEqNodeAlt(LongSource* _Obj){ return (EqNode*)_Obj; }
-    internal static unsafe EoNode* BoolStorageToEoNodeAlt(BoolStorage* _Obj){ return (EoNode*)_Obj; }
-    internal static unsafe EoNode* LongSourceToEoNodeAlt(LongSource* _Obj){ return (EoNode*)_Obj; }
+    internal static unsafe UnrealObjectNode* BoolStorageToUnrealObjectNodeAlt(BoolStorage* _Obj){ return (UnrealObjectNode*)_Obj; }
+    internal static unsafe UnrealObjectNode* LongSourceToUnrealObjectNodeAlt(LongSource* _Obj){ return (UnrealObjectNode*)_Obj; }
     internal static unsafe ArrayValue* BoolStorageToArrayValueAlt(BoolStorage* _Obj){ return (ArrayValue*)_Obj; }
     internal static unsafe ArrayValue* ArrayHandleToArrayValueAlt(ArrayHandle* _Obj){ return (ArrayValue*)_Obj; }
     internal static unsafe void VisitVs(StlFunctorVs* o, std.hd _Ref)
@@ -278,14 +278,14 @@ internal partial class Native
     internal static unsafe double* LongLinkToDouble(LongLink* _Obj){ return (double*)_Obj; }
     internal static unsafe MaString* LinkPointerToString(LinkPointer* _Obj){ return (MaString*)_Obj; }
     internal static unsafe MaString* LongLinkToString(LongLink* _Obj){ return (MaString*)_Obj; }
-    internal static unsafe EjNode* LinkPointerToEjNode(LinkPointer* _Obj){ return (EjNode*)_Obj; }
-    internal static unsafe EjNode* LongLinkToEjNode(LongLink* _Obj){ return (EjNode*)_Obj; }
-    internal static unsafe ElNode* LinkPointerToElNode(LinkPointer* _Obj){ return (ElNode*)_Obj; }
-    internal static unsafe ElNode* LongLinkToElNode(LongLink* _Obj){ return (ElNode*)_Obj; }
-    internal static unsafe EmNode* LinkPointerToEmNode(LinkPointer* _Obj){ return (EmNode*)_Obj; }
-    internal static unsafe EmNode* LongLinkToEmNode(LongLink* _Obj){ return (EmNode*)_Obj; }
-    internal static unsafe EnNode* LinkPointerToEnNode(LinkPointer* _Obj){ return (EnNode*)_Obj; }
-    internal static unsafe EnNode* ItemBlockSourceToEnNode(ItemBlockSource* _Obj){ return (EnNode*)_Obj; }
+    internal static unsafe ClassNode* LinkPointerToClassNode(LinkPointer* _Obj){ return (ClassNode*)_Obj; }
+    internal static unsafe ClassNode* LongLinkToClassNode(LongLink* _Obj){ return (ClassNode*)_Obj; }
+    internal static unsafe ObjectNode* LinkPointerToObjectNode(LinkPointer* _Obj){ return (ObjectNode*)_Obj; }
+    internal static unsafe ObjectNode* LongLinkToObjectNode(LongLink* _Obj){ return (ObjectNode*)_Obj; }
+    internal static unsafe StructNode* LinkPointerToStructNode(LinkPointer* _Obj){ return (StructNode*)_Obj; }
+    internal static unsafe StructNode* LongLinkToStructNode(LongLink* _Obj){ return (StructNode*)_Obj; }
+    internal static unsafe ArrayNode* LinkPointerToArrayNode(LinkPointer* _Obj){ return (ArrayNode*)_Obj; }
+    internal static unsafe ArrayNode* ItemBlockSourceToArrayNode(ItemBlockSource* _Obj){ return (ArrayNode*)_Obj; }
     internal static unsafe void VisitVv(StlFunctorVv* o, std.ie _Ref)
     {
     }
@@ -357,7 +357,7 @@ internal partial class Native
     /// Exchanges both words, pointer and count block, between the two nodes. Ownership only moves,
     /// so neither count is changed and atx must not be called here.
     /// </summary>
-    internal static unsafe void SwapEjNode(EjNode* o, EjNode* _Other)
+    internal static unsafe void SwapClassNode(ClassNode* o, ClassNode* _Other)
     {
         std._Ref_count_base* Tmp;
         MonoClass* _Tmp;
@@ -581,7 +581,7 @@ internal partial class Native
         }
     }
     /// <summary>
-    /// Same two-word exchange as SwapEjNode. Counts stay as they are because each block still has
+    /// Same two-word exchange as SwapClassNode. Counts stay as they are because each block still has
     /// the same number of owners.
     /// </summary>
     internal static unsafe void SwapDxBuffer(DxBuffer* o, DxBuffer* _Other)
@@ -858,15 +858,15 @@ internal partial class Native
     /// Releases the shared handle in each 8-byte element of [_First, _Last). The handle is the
     /// second word of an element. The object pointer in the first word is left as it is.
     /// </summary>
-    internal static unsafe void ReleaseEjNodeRange(AllocatorView* o, EjNode* _First, EjNode* _Last)
+    internal static unsafe void ReleaseClassNodeRange(AllocatorView* o, ClassNode* _First, ClassNode* _Last)
     {
-        EjNode* _StopAt;
+        ClassNode* _StopAt;
         if (_First != _Last)
         {
             // The cursor starts on the handle word, so the loop ends when the cursor minus 4
             // reaches _Last. The distance from _First to _Last must be a whole multiple of 8, or
             // the end is never matched. An empty range skips the loop.
-            _StopAt = (EjNode*)((nint)_First + 4);
+            _StopAt = (ClassNode*)((nint)_First + 4);
             do
             {
                 // A zero handle means the element shares nothing, so atx is only called for a
@@ -875,7 +875,7 @@ internal partial class Native
                 {
                     atx((uint)(*(int*)_StopAt));
                 }
-                _StopAt = (EjNode*)((nint)_StopAt + 8);
+                _StopAt = (ClassNode*)((nint)_StopAt + 8);
             }
             while ((nint)_StopAt - 4 != (nint)_Last);
         }
@@ -885,9 +885,9 @@ internal partial class Native
     /// in 32 bits. For example, 536870912 &lt;&lt; 3 is 2^32, which wraps to 0, so asl is called
     /// before any shift can wrap.
     /// </summary>
-    internal static unsafe EjNode* AllocateEjNodes(NodeValue* o, uint _Count)
+    internal static unsafe ClassNode* AllocateClassNodes(NodeValue* o, uint _Count)
     {
-        EjNode* t;
+        ClassNode* t;
         if (_Count > 536870911)
         {
             asl();
@@ -899,36 +899,36 @@ internal partial class Native
         // bytes. A count of zero allocates nothing and returns null.
         if (_Bytes >= 4096)
         {
-            t = (EjNode*)den(_Bytes);
+            t = (ClassNode*)den(_Bytes);
         }
         else if (_Bytes != 0)
         {
-            t = (EjNode*)AllocateMemory(_Bytes);
+            t = (ClassNode*)AllocateMemory(_Bytes);
         }
         else
         {
-            t = (EjNode*)0;
+            t = (ClassNode*)0;
         }
         return t;
     }
     internal static unsafe NodeIndexHolder* NodeIndexHolderOf(std.nm* o){ return (NodeIndexHolder*)o; }
     /// <summary>
-    /// Same walk as ReleaseEjNodeRange, for 8-byte EdNode elements whose second word is the handle.
+    /// Same walk as ReleaseClassNodeRange, for 8-byte GameObjectNode elements whose second word is the handle.
     /// The same multiple-of-8 rule applies to the range.
     /// </summary>
-    internal static unsafe void ReleaseEdNodeRange(std.nm* o, EdNode* _First, EdNode* _Last)
+    internal static unsafe void ReleaseGameObjectNodeRange(std.nm* o, GameObjectNode* _First, GameObjectNode* _Last)
     {
-        EdNode* _StopAt;
+        GameObjectNode* _StopAt;
         if (_First != _Last)
         {
-            _StopAt = (EdNode*)((nint)_First + 4);
+            _StopAt = (GameObjectNode*)((nint)_First + 4);
             do
             {
                 if (*(int*)_StopAt != 0)
                 {
                     atx((uint)(*(int*)_StopAt));
                 }
-                _StopAt = (EdNode*)((nint)_StopAt + 8);
+                _StopAt = (GameObjectNode*)((nint)_StopAt + 8);
             }
             while ((nint)_StopAt - 4 != (nint)_Last);
         }

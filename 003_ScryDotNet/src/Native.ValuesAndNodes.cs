@@ -128,32 +128,32 @@ internal partial class Native {
     /// <summary>
     /// Tag 15 selects the list-base alternative.
     /// </summary>
-    internal static unsafe EoNode* GetListBaseFromVariant(Variant* _Var) {
+    internal static unsafe UnrealObjectNode* GetListBaseFromVariant(Variant* _Var) {
         switch (*(byte*)((nint)_Var + 24))
         {
             case 15:
-                return (EoNode*)_Var;
+                return (UnrealObjectNode*)_Var;
         }
         ThrowBadVariantAccess();
         return null;
     }
 
-    internal static unsafe EoNode* GetListBaseFromVariantConst(Variant* _Var) {
+    internal static unsafe UnrealObjectNode* GetListBaseFromVariantConst(Variant* _Var) {
         switch (*(byte*)((nint)_Var + 24))
         {
             case 15:
-                return (EoNode*)_Var;
+                return (UnrealObjectNode*)_Var;
         }
         ThrowBadVariantAccess();
         return null;
     }
 
-    internal static unsafe EoNode* ListBaseFromBoolStorage(BoolStorage* _Obj) {
-        return (EoNode*)_Obj;
+    internal static unsafe UnrealObjectNode* ListBaseFromBoolStorage(BoolStorage* _Obj) {
+        return (UnrealObjectNode*)_Obj;
     }
 
-    internal static unsafe EoNode* ListBaseFromLongSource(LongSource* _Obj) {
-        return (EoNode*)_Obj;
+    internal static unsafe UnrealObjectNode* ListBaseFromLongSource(LongSource* _Obj) {
+        return (UnrealObjectNode*)_Obj;
     }
 
     /// <summary>
@@ -408,7 +408,7 @@ internal partial class Native {
         }
     }
 
-    internal static unsafe EjNode* InitEjNode(EjNode* self) {
+    internal static unsafe ClassNode* InitClassNode(ClassNode* self) {
         *(int*)self = 0;
         *(int*)((nint)self + 4) = 0;
         return self;
@@ -532,8 +532,8 @@ internal partial class Native {
     /// Elements are 8 bytes, so the item is start + _Pos * 8; start 4096 and _Pos 3 give 4120.
     /// There is no bounds check, so _Pos must stay below GetAllocatorCount.
     /// </summary>
-    internal static unsafe EjNode* GetAllocatorItem(AllocatorView* self, uint _Pos) {
-        return (EjNode*)((int)(_Pos * 8) + *(int*)self);
+    internal static unsafe ClassNode* GetAllocatorItem(AllocatorView* self, uint _Pos) {
+        return (ClassNode*)((int)(_Pos * 8) + *(int*)self);
     }
 
     /// <summary>
@@ -614,18 +614,18 @@ internal partial class Native {
     /// <summary>
     /// This uses the same 8-byte stride as GetAllocatorItem, and _Pos must stay below GetEdCount.
     /// </summary>
-    internal static unsafe EdNode* GetEdItem(EdNodeVector* self, uint _Pos) {
-        return (EdNode*)((int)(_Pos * 8) + *(int*)self);
+    internal static unsafe GameObjectNode* GetEdItem(GameObjectNodeVector* self, uint _Pos) {
+        return (GameObjectNode*)((int)(_Pos * 8) + *(int*)self);
     }
 
     /// <summary>
     /// This is the byte span divided by 8, as in GetAllocatorCount.
     /// </summary>
-    internal static unsafe uint GetEdCount(EdNodeVector* self) {
+    internal static unsafe uint GetEdCount(GameObjectNodeVector* self) {
         return (uint)(*(int*)((nint)self + 4) - *(int*)self >> 3);
     }
 
-    internal static unsafe void DestroyEdVector(EdNodeVector* self) {
+    internal static unsafe void DestroyEdVector(GameObjectNodeVector* self) {
         FreeEdVector(self);
     }
 
@@ -776,7 +776,7 @@ internal partial class Native {
         return self;
     }
 
-    internal static unsafe void ReleaseEiNode(EiNode* self) {
+    internal static unsafe void ReleaseFieldNode(FieldNode* self) {
         uint  counter = (uint)*(int*)((nint)self + 4);
         if (counter != 0)
         {
@@ -784,7 +784,7 @@ internal partial class Native {
         }
     }
 
-    internal static unsafe EiNode* MoveEiNode(EiNode* self, EiNode* _Right) {
+    internal static unsafe FieldNode* MoveFieldNode(FieldNode* self, FieldNode* _Right) {
         *(int*)self = *(int*)_Right;
         *(int*)((nint)self + 4) = *(int*)((nint)_Right + 4);
         *(int*)_Right = 0;
@@ -792,7 +792,7 @@ internal partial class Native {
         return self;
     }
 
-    internal static unsafe void ReleaseEhNode(EhNode* self) {
+    internal static unsafe void ReleaseImageNode(ImageNode* self) {
         uint  counter = (uint)*(int*)((nint)self + 4);
         if (counter != 0)
         {
@@ -800,7 +800,7 @@ internal partial class Native {
         }
     }
 
-    internal static unsafe EhNode* MoveEhNode(EhNode* self, EhNode* _Right) {
+    internal static unsafe ImageNode* MoveImageNode(ImageNode* self, ImageNode* _Right) {
         *(int*)self = *(int*)_Right;
         *(int*)((nint)self + 4) = *(int*)((nint)_Right + 4);
         *(int*)_Right = 0;
@@ -808,7 +808,7 @@ internal partial class Native {
         return self;
     }
 
-    internal static unsafe void ReleaseEeNode(EeNode* self) {
+    internal static unsafe void ReleaseSceneNode(SceneNode* self) {
         uint  counter = (uint)*(int*)((nint)self + 4);
         if (counter != 0)
         {
@@ -816,7 +816,7 @@ internal partial class Native {
         }
     }
 
-    internal static unsafe EeNode* MoveEeNode(EeNode* self, EeNode* _Right) {
+    internal static unsafe SceneNode* MoveSceneNode(SceneNode* self, SceneNode* _Right) {
         *(int*)self = *(int*)_Right;
         *(int*)((nint)self + 4) = *(int*)((nint)_Right + 4);
         *(int*)_Right = 0;
@@ -824,7 +824,7 @@ internal partial class Native {
         return self;
     }
 
-    internal static unsafe void ReleaseEdNode(EdNode* self) {
+    internal static unsafe void ReleaseGameObjectNode(GameObjectNode* self) {
         uint  counter = (uint)*(int*)((nint)self + 4);
         if (counter != 0)
         {
@@ -832,7 +832,7 @@ internal partial class Native {
         }
     }
 
-    internal static unsafe EdNode* MoveEdNode(EdNode* self, EdNode* _Right) {
+    internal static unsafe GameObjectNode* MoveGameObjectNode(GameObjectNode* self, GameObjectNode* _Right) {
         *(int*)self = *(int*)_Right;
         *(int*)((nint)self + 4) = *(int*)((nint)_Right + 4);
         *(int*)_Right = 0;
@@ -971,8 +971,8 @@ internal partial class Native {
         return (EqNode*)self;
     }
 
-    internal static unsafe EoNode* GetListNodeBase(ListNodeBaseSource* self) {
-        return (EoNode*)self;
+    internal static unsafe UnrealObjectNode* GetListNodeBase(ListNodeBaseSource* self) {
+        return (UnrealObjectNode*)self;
     }
 
     internal static unsafe ArrayValue* GetArrayValue(ArrayHandle* self) {
@@ -1002,7 +1002,7 @@ internal partial class Native {
         return self;
     }
 
-    internal static unsafe void ReleaseEoNode(EoNode* self) {
+    internal static unsafe void ReleaseUnrealObjectNode(UnrealObjectNode* self) {
         uint  counter = (uint)*(int*)((nint)self + 4);
         if (counter != 0)
         {
@@ -1010,7 +1010,7 @@ internal partial class Native {
         }
     }
 
-    internal static unsafe EoNode* MoveEoNode(EoNode* self, EoNode* _Right) {
+    internal static unsafe UnrealObjectNode* MoveUnrealObjectNode(UnrealObjectNode* self, UnrealObjectNode* _Right) {
         *(int*)self = *(int*)_Right;
         *(int*)((nint)self + 4) = *(int*)((nint)_Right + 4);
         *(int*)_Right = 0;
@@ -1136,7 +1136,7 @@ internal partial class Native {
         DestroyListNodes((ListNodeHolder*)self, (NodeListHeader*)self);
     }
 
-    internal static unsafe void ReleaseEgNode(EgNode* self) {
+    internal static unsafe void ReleaseTypeNode(TypeNode* self) {
         uint  counter = (uint)*(int*)((nint)self + 4);
         if (counter != 0)
         {
@@ -1144,7 +1144,7 @@ internal partial class Native {
         }
     }
 
-    internal static unsafe EgNode* MoveEgNode(EgNode* self, EgNode* _Right) {
+    internal static unsafe TypeNode* MoveTypeNode(TypeNode* self, TypeNode* _Right) {
         *(int*)self = *(int*)_Right;
         *(int*)((nint)self + 4) = *(int*)((nint)_Right + 4);
         *(int*)_Right = 0;
@@ -1152,7 +1152,7 @@ internal partial class Native {
         return self;
     }
 
-    internal static unsafe void ReleaseEkNode(EkNode* self) {
+    internal static unsafe void ReleaseMonoScryNode(MonoScryNode* self) {
         uint  counter = (uint)*(int*)((nint)self + 4);
         if (counter != 0)
         {
@@ -1160,7 +1160,7 @@ internal partial class Native {
         }
     }
 
-    internal static unsafe EkNode* MoveEkNode(EkNode* self, EkNode* _Right) {
+    internal static unsafe MonoScryNode* MoveMonoScryNode(MonoScryNode* self, MonoScryNode* _Right) {
         *(int*)self = *(int*)_Right;
         *(int*)((nint)self + 4) = *(int*)((nint)_Right + 4);
         *(int*)_Right = 0;
@@ -1234,23 +1234,23 @@ internal partial class Native {
         return (MaString*)self;
     }
 
-    internal static unsafe EjNode* GetItemHandle(ItemHandleSource* self) {
-        return (EjNode*)self;
+    internal static unsafe ClassNode* GetItemHandle(ItemHandleSource* self) {
+        return (ClassNode*)self;
     }
 
-    internal static unsafe ElNode* GetItemPointer(ItemPointerSource* self) {
-        return (ElNode*)self;
+    internal static unsafe ObjectNode* GetItemPointer(ItemPointerSource* self) {
+        return (ObjectNode*)self;
     }
 
-    internal static unsafe EmNode* GetItemRef(ItemRefSource* self) {
-        return (EmNode*)self;
+    internal static unsafe StructNode* GetItemRef(ItemRefSource* self) {
+        return (StructNode*)self;
     }
 
-    internal static unsafe EnNode* GetItemBlock(ItemBlockSource* self) {
-        return (EnNode*)self;
+    internal static unsafe ArrayNode* GetItemBlock(ItemBlockSource* self) {
+        return (ArrayNode*)self;
     }
 
-    internal static unsafe void ReleaseEnNode(EnNode* self) {
+    internal static unsafe void ReleaseArrayNode(ArrayNode* self) {
         uint  counter = (uint)*(int*)((nint)self + 4);
         if (counter != 0)
         {
@@ -1258,7 +1258,7 @@ internal partial class Native {
         }
     }
 
-    internal static unsafe EnNode* MoveEnNode(EnNode* self, EnNode* _Right) {
+    internal static unsafe ArrayNode* MoveArrayNode(ArrayNode* self, ArrayNode* _Right) {
         *(int*)self = *(int*)_Right;
         *(int*)((nint)self + 4) = *(int*)((nint)_Right + 4);
         *(int*)_Right = 0;
@@ -1266,7 +1266,7 @@ internal partial class Native {
         return self;
     }
 
-    internal static unsafe void ReleaseEmNode(EmNode* self) {
+    internal static unsafe void ReleaseStructNode(StructNode* self) {
         uint  counter = (uint)*(int*)((nint)self + 4);
         if (counter != 0)
         {
@@ -1274,7 +1274,7 @@ internal partial class Native {
         }
     }
 
-    internal static unsafe EmNode* MoveEmNode(EmNode* self, EmNode* _Right) {
+    internal static unsafe StructNode* MoveStructNode(StructNode* self, StructNode* _Right) {
         *(int*)self = *(int*)_Right;
         *(int*)((nint)self + 4) = *(int*)((nint)_Right + 4);
         *(int*)_Right = 0;
@@ -1289,7 +1289,7 @@ internal partial class Native {
         return (MonoStruct*)(*(int*)self);
     }
 
-    internal static unsafe void ReleaseElNode(ElNode* self) {
+    internal static unsafe void ReleaseObjectNode(ObjectNode* self) {
         uint  counter = (uint)*(int*)((nint)self + 4);
         if (counter != 0)
         {
@@ -1297,7 +1297,7 @@ internal partial class Native {
         }
     }
 
-    internal static unsafe ElNode* MoveElNode(ElNode* self, ElNode* _Right) {
+    internal static unsafe ObjectNode* MoveObjectNode(ObjectNode* self, ObjectNode* _Right) {
         *(int*)self = *(int*)_Right;
         *(int*)((nint)self + 4) = *(int*)((nint)_Right + 4);
         *(int*)_Right = 0;
@@ -1312,7 +1312,7 @@ internal partial class Native {
         return (MonoObject*)(*(int*)self);
     }
 
-    internal static unsafe void ReleaseEjNode(EjNode* self) {
+    internal static unsafe void ReleaseClassNode(ClassNode* self) {
         uint  counter = (uint)*(int*)((nint)self + 4);
         if (counter != 0)
         {
@@ -1320,7 +1320,7 @@ internal partial class Native {
         }
     }
 
-    internal static unsafe EjNode* MoveEjNode(EjNode* self, EjNode* _Right) {
+    internal static unsafe ClassNode* MoveClassNode(ClassNode* self, ClassNode* _Right) {
         *(int*)self = *(int*)_Right;
         *(int*)((nint)self + 4) = *(int*)((nint)_Right + 4);
         *(int*)_Right = 0;
@@ -1332,7 +1332,7 @@ internal partial class Native {
         DestroyTree((TreeHeader*)self);
     }
 
-    internal static unsafe void ReleaseEfNode(EfNode* self) {
+    internal static unsafe void ReleaseScryNode(ScryNode* self) {
         uint  counter = (uint)*(int*)((nint)self + 4);
         if (counter != 0)
         {
@@ -1340,7 +1340,7 @@ internal partial class Native {
         }
     }
 
-    internal static unsafe EfNode* MoveEfNode(EfNode* self, EfNode* _Right) {
+    internal static unsafe ScryNode* MoveScryNode(ScryNode* self, ScryNode* _Right) {
         *(int*)self = *(int*)_Right;
         *(int*)((nint)self + 4) = *(int*)((nint)_Right + 4);
         *(int*)_Right = 0;

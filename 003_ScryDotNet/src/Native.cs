@@ -165,17 +165,17 @@ internal partial class Native
 	[DllImport("scry")]
 	[MethodImpl(MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe EjNode* ScryReadEntry(MonoScry* p0, EjNode* p1, void* p2, EhNode* p3);
+	internal static extern unsafe ClassNode* ScryReadEntry(MonoScry* p0, ClassNode* p1, void* p2, ImageNode* p3);
 
 	[DllImport("scry")]
 	[MethodImpl(MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe EhNode* ScryNextLine(MonoScry* p0, EhNode* p1, KlString* p2);
+	internal static extern unsafe ImageNode* ScryNextLine(MonoScry* p0, ImageNode* p1, KlString* p2);
 
 	[DllImport("scry")]
 	[MethodImpl(MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe EhNode* ScryNextLineWithOffset(MonoScry* p0, EhNode* p1, NaMap* p2, KlString* p3);
+	internal static extern unsafe ImageNode* ScryNextLineWithOffset(MonoScry* p0, ImageNode* p1, NaMap* p2, KlString* p3);
 
 	[DllImport("scry")]
 	[MethodImpl(MethodImplOptions.PreserveSig)]
@@ -399,7 +399,7 @@ internal partial class Native
 	[DllImport("scry")]
 	[MethodImpl(MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe EjNode* GetMonoClassElement(MonoClass* p0, EjNode* p1);
+	internal static extern unsafe ClassNode* GetMonoClassElement(MonoClass* p0, ClassNode* p1);
 
 	[DllImport("scry")]
 	[MethodImpl(MethodImplOptions.PreserveSig)]
@@ -431,12 +431,12 @@ internal partial class Native
 	[DllImport("scry")]
 	[MethodImpl(MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe EjNode* GetMonoClassParent(MonoClass* p0, EjNode* p1);
+	internal static extern unsafe ClassNode* GetMonoClassParent(MonoClass* p0, ClassNode* p1);
 
 	[DllImport("scry")]
 	[MethodImpl(MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe EgNode* GetMonoClassFieldAt(MonoClass* p0, EgNode* p1);
+	internal static extern unsafe TypeNode* GetMonoClassFieldAt(MonoClass* p0, TypeNode* p1);
 
 	[DllImport("scry")]
 	[MethodImpl(MethodImplOptions.PreserveSig)]
@@ -588,7 +588,7 @@ internal partial class Native
 	[DllImport("scry")]
 	[MethodImpl(MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe MonoStruct* InvokeMonoStructMethod(MonoStruct* p0, EkNode* p1, EjNode* p2, void* p3);
+	internal static extern unsafe MonoStruct* InvokeMonoStructMethod(MonoStruct* p0, MonoScryNode* p1, ClassNode* p2, void* p3);
 
 	[DllImport("scry")]
 	[MethodImpl(MethodImplOptions.PreserveSig)]
@@ -603,7 +603,7 @@ internal partial class Native
 	[DllImport("scry")]
 	[MethodImpl(MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe EjNode* GetMonoStructClass(MonoStruct* p0, EjNode* p1);
+	internal static extern unsafe ClassNode* GetMonoStructClass(MonoStruct* p0, ClassNode* p1);
 
 	[DllImport("scry")]
 	[MethodImpl(MethodImplOptions.PreserveSig)]
@@ -618,7 +618,7 @@ internal partial class Native
 	[DllImport("scry")]
 	[MethodImpl(MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe EgNode* GetMonoFieldType(MonoClassField* p0, EgNode* p1);
+	internal static extern unsafe TypeNode* GetMonoFieldType(MonoClassField* p0, TypeNode* p1);
 
 	/// <summary>
 	/// Call this once for each exception_ptr that was copied or created. Calling it twice on the
@@ -671,7 +671,7 @@ internal partial class Native
 	[DllImport("scry")]
 	[MethodImpl(MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe MonoArray* InvokeMonoArrayMethod(MonoArray* p0, EkNode* p1, EhNode* p2, void* p3, EgNode* p4);
+	internal static extern unsafe MonoArray* InvokeMonoArrayMethod(MonoArray* p0, MonoScryNode* p1, ImageNode* p2, void* p3, TypeNode* p4);
 
 	[DllImport("scry")]
 	[MethodImpl(MethodImplOptions.PreserveSig)]
@@ -699,7 +699,7 @@ internal partial class Native
 	[DllImport("scry")]
 	[MethodImpl(MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe _UnrealValue* ReadUnrealProperty(UnrealProperty* p0, _UnrealValue* p1, EoNode* p2);
+	internal static extern unsafe _UnrealValue* ReadUnrealProperty(UnrealProperty* p0, _UnrealValue* p1, UnrealObjectNode* p2);
 
 	[DllImport("scry")]
 	[MethodImpl(MethodImplOptions.PreserveSig)]
@@ -825,7 +825,7 @@ internal partial class Native
 	[DllImport("scry")]
 	[MethodImpl(MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe MonoObject* InvokeMonoObjectMethod(MonoObject* p0, EkNode* p1, EhNode* p2, void* p3);
+	internal static extern unsafe MonoObject* InvokeMonoObjectMethod(MonoObject* p0, MonoScryNode* p1, ImageNode* p2, void* p3);
 
 	[DllImport("scry")]
 	[MethodImpl(MethodImplOptions.PreserveSig)]
@@ -835,7 +835,7 @@ internal partial class Native
 	[DllImport("scry")]
 	[MethodImpl(MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe EjNode* GetMonoObjectClass(MonoObject* p0, EjNode* p1);
+	internal static extern unsafe ClassNode* GetMonoObjectClass(MonoObject* p0, ClassNode* p1);
 
 	[DllImport("scry")]
 	[MethodImpl(MethodImplOptions.PreserveSig)]
@@ -984,22 +984,22 @@ internal partial class Native
 	[DllImport("scry")]
 	[MethodImpl(MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe EkNode* CreateMonoScryNode(EkNode* p0, MonoScry* p1);
+	internal static extern unsafe MonoScryNode* CreateMonoScryNode(MonoScryNode* p0, MonoScry* p1);
 
 	[DllImport("scry")]
 	[MethodImpl(MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe ElNode* CreateObjectNode(ElNode* p0, MonoObject* p1);
+	internal static extern unsafe ObjectNode* CreateObjectNode(ObjectNode* p0, MonoObject* p1);
 
 	[DllImport("scry")]
 	[MethodImpl(MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe EmNode* CreateStructNode(EmNode* p0, MonoStruct* p1);
+	internal static extern unsafe StructNode* CreateStructNode(StructNode* p0, MonoStruct* p1);
 
 	[DllImport("scry")]
 	[MethodImpl(MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe EnNode* CreateArrayNode(EnNode* p0, MonoArray* p1);
+	internal static extern unsafe ArrayNode* CreateArrayNode(ArrayNode* p0, MonoArray* p1);
 
 	[DllImport("scry")]
 	[MethodImpl(MethodImplOptions.PreserveSig)]
@@ -1104,7 +1104,7 @@ internal partial class Native
 	[DllImport("scry")]
 	[MethodImpl(MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe void FreeEdVector(EdNodeVector* p0);
+	internal static extern unsafe void FreeEdVector(GameObjectNodeVector* p0);
 
 	[DllImport("scry")]
 	[MethodImpl(MethodImplOptions.PreserveSig)]
@@ -1204,7 +1204,7 @@ internal partial class Native
 	[DllImport("scry")]
 	[MethodImpl(MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe EjNode* cdj(NodeValue* p0, uint p1);
+	internal static extern unsafe ClassNode* cdj(NodeValue* p0, uint p1);
 
 	[DllImport("scry")]
 	[MethodImpl(MethodImplOptions.PreserveSig)]
@@ -1343,12 +1343,12 @@ internal partial class Native
 	[DllImport("scry")]
 	[MethodImpl(MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe EjNode* GetMonoImageClass(MonoImage* p0, EjNode* p1, KlString* p2);
+	internal static extern unsafe ClassNode* GetMonoImageClass(MonoImage* p0, ClassNode* p1, KlString* p2);
 
 	[DllImport("scry")]
 	[MethodImpl(MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe EiNode* GetMonoClassField(MonoClass* p0, EiNode* p1, int p2);
+	internal static extern unsafe FieldNode* GetMonoClassField(MonoClass* p0, FieldNode* p1, int p2);
 
 	[DllImport("scry")]
 	[MethodImpl(MethodImplOptions.PreserveSig)]

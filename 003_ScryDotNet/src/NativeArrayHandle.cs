@@ -7,7 +7,7 @@ using std;
 
 public sealed unsafe class NativeArrayHandle: IDisposable
 {
-    private unsafe std.EnNode* pPtr;
+    private unsafe std.ArrayNode* pPtr;
 
     /// <summary>
     /// Allocates an 8-byte node and has CreateArrayNode fill it from t. If the allocation returns
@@ -15,8 +15,8 @@ public sealed unsafe class NativeArrayHandle: IDisposable
     /// </summary>
     public unsafe NativeArrayHandle(MonoArray* @t)
     {
-        std.EnNode* __tmp_0 = ((std.EnNode*)(Native.AllocateMemory(8u)));
-        std.EnNode* __result = null;
+        std.ArrayNode* __tmp_0 = ((std.ArrayNode*)(Native.AllocateMemory(8u)));
+        std.ArrayNode* __result = null;
         try
         {
             if (__tmp_0 != null) __result = Native.CreateArrayNode(__tmp_0, t);
@@ -42,7 +42,7 @@ public sealed unsafe class NativeArrayHandle: IDisposable
 
     private unsafe void ReleaseOnFinalize()
     {
-        std.EnNode* __pPtr = this.pPtr;
+        std.ArrayNode* __pPtr = this.pPtr;
         if (__pPtr != null)
         {
             // An index of 0 at offset 4 means no shared count, so only the node is freed.
@@ -58,7 +58,7 @@ public sealed unsafe class NativeArrayHandle: IDisposable
 
     private unsafe void ReleaseOnDispose()
     {
-        EnNode* __pPtr = this.pPtr;
+        ArrayNode* __pPtr = this.pPtr;
         if (__pPtr != null)
         {
             uint __index = ((uint)((*((int*)(((byte*)__pPtr) + 4)))));

@@ -11,14 +11,14 @@ using std;
 /// </summary>
 public sealed unsafe class NativeClassHandle: IDisposable
 {
-    private unsafe std.EjNode* pPtr;
+    private unsafe std.ClassNode* pPtr;
 
     /// <summary>
     /// Takes over a node that a native call filled, count and all; the node is left empty.
     /// </summary>
-    public unsafe NativeClassHandle(std.EjNode* @t)
+    public unsafe NativeClassHandle(std.ClassNode* @t)
     {
-        this.pPtr = Native.MoveEjNode(((std.EjNode*)(Native.AllocateMemory(8u))), @t);
+        this.pPtr = Native.MoveClassNode(((std.ClassNode*)(Native.AllocateMemory(8u))), @t);
         GC.KeepAlive(this);
     }
 
@@ -28,7 +28,7 @@ public sealed unsafe class NativeClassHandle: IDisposable
     /// </summary>
     public unsafe NativeClassHandle(NativeClassHandle @o)
     {
-        this.pPtr = ((std.EjNode*)(Native.ShareNode(@o.pPtr)));
+        this.pPtr = ((std.ClassNode*)(Native.ShareNode(@o.pPtr)));
         GC.KeepAlive(@o);
     }
 
@@ -43,7 +43,7 @@ public sealed unsafe class NativeClassHandle: IDisposable
 
     private unsafe void ReleaseOnFinalize()
     {
-        std.EjNode* __pPtr = this.pPtr;
+        std.ClassNode* __pPtr = this.pPtr;
         if (__pPtr != null)
         {
             // An index of 0 means there is no shared count to drop, and only the node is deleted.
@@ -59,7 +59,7 @@ public sealed unsafe class NativeClassHandle: IDisposable
 
     private unsafe void ReleaseOnDispose()
     {
-        EjNode* __pPtr = this.pPtr;
+        ClassNode* __pPtr = this.pPtr;
         if (__pPtr != null)
         {
             uint __index = ((uint)((*((int*)(((byte*)__pPtr) + 4)))));

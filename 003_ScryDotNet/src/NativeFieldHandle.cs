@@ -11,14 +11,14 @@ using std;
 /// </summary>
 public sealed unsafe class NativeFieldHandle: IDisposable
 {
-    private unsafe std.EiNode* pPtr;
+    private unsafe std.FieldNode* pPtr;
 
     /// <summary>
     /// Takes over a node that a native call filled, count and all; the node is left empty.
     /// </summary>
-    public unsafe NativeFieldHandle(std.EiNode* @t)
+    public unsafe NativeFieldHandle(std.FieldNode* @t)
     {
-        this.pPtr = Native.MoveEiNode(((std.EiNode*)(Native.AllocateMemory(8u))), @t);
+        this.pPtr = Native.MoveFieldNode(((std.FieldNode*)(Native.AllocateMemory(8u))), @t);
         GC.KeepAlive(this);
     }
 
@@ -33,7 +33,7 @@ public sealed unsafe class NativeFieldHandle: IDisposable
 
     private unsafe void ReleaseOnFinalize()
     {
-        std.EiNode* __pPtr = this.pPtr;
+        std.FieldNode* __pPtr = this.pPtr;
         if (__pPtr != null)
         {
             // Offset 4 holds the index. A value of 0 skips the count release, and the node's 8
@@ -50,7 +50,7 @@ public sealed unsafe class NativeFieldHandle: IDisposable
 
     private unsafe void ReleaseOnDispose()
     {
-        EiNode* __pPtr = this.pPtr;
+        FieldNode* __pPtr = this.pPtr;
         if (__pPtr != null)
         {
             uint __index = ((uint)((*((int*)(((byte*)__pPtr) + 4)))));

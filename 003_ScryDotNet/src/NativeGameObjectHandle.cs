@@ -11,7 +11,7 @@ using std;
 /// </summary>
 public sealed unsafe class NativeGameObjectHandle: IDisposable
 {
-    private unsafe std.EdNode* pPtr;
+    private unsafe std.GameObjectNode* pPtr;
 
     [HandleProcessCorruptedStateExceptions]
     protected void @Dispose([MarshalAs(UnmanagedType.U1)] bool @disposing) { if (@disposing) { this.ReleaseOnDispose(); } else { this.ReleaseOnFinalize(); } }
@@ -24,7 +24,7 @@ public sealed unsafe class NativeGameObjectHandle: IDisposable
 
     private unsafe void ReleaseOnFinalize()
     {
-        std.EdNode* __pPtr = this.pPtr;
+        std.GameObjectNode* __pPtr = this.pPtr;
         if (__pPtr != null)
         {
             // Offset 4 is the second word. An index of 0 means there is no shared count, so only
@@ -41,7 +41,7 @@ public sealed unsafe class NativeGameObjectHandle: IDisposable
 
     private unsafe void ReleaseOnDispose()
     {
-        EdNode* __pPtr = this.pPtr;
+        GameObjectNode* __pPtr = this.pPtr;
         if (__pPtr != null)
         {
             uint __index = ((uint)((*((int*)(((byte*)__pPtr) + 4)))));

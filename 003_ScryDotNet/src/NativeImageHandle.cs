@@ -11,14 +11,14 @@ using std;
 /// </summary>
 public sealed unsafe class NativeImageHandle: IDisposable
 {
-    private unsafe std.EhNode* pPtr;
+    private unsafe std.ImageNode* pPtr;
 
     /// <summary>
     /// Takes over a node that a native call filled, count and all; the node is left empty.
     /// </summary>
-    public unsafe NativeImageHandle(std.EhNode* @t)
+    public unsafe NativeImageHandle(std.ImageNode* @t)
     {
-        this.pPtr = Native.MoveEhNode(((std.EhNode*)(Native.AllocateMemory(8u))), @t);
+        this.pPtr = Native.MoveImageNode(((std.ImageNode*)(Native.AllocateMemory(8u))), @t);
         GC.KeepAlive(this);
     }
 
@@ -28,7 +28,7 @@ public sealed unsafe class NativeImageHandle: IDisposable
     /// </summary>
     public unsafe NativeImageHandle(NativeImageHandle @o)
     {
-        this.pPtr = ((std.EhNode*)(Native.ShareNode(@o.pPtr)));
+        this.pPtr = ((std.ImageNode*)(Native.ShareNode(@o.pPtr)));
         GC.KeepAlive(@o);
     }
 
@@ -43,7 +43,7 @@ public sealed unsafe class NativeImageHandle: IDisposable
 
     private unsafe void ReleaseOnFinalize()
     {
-        std.EhNode* __pPtr = this.pPtr;
+        std.ImageNode* __pPtr = this.pPtr;
         if (__pPtr != null)
         {
             // A zero index means no shared count, so the release step is skipped and only the node
@@ -60,7 +60,7 @@ public sealed unsafe class NativeImageHandle: IDisposable
 
     private unsafe void ReleaseOnDispose()
     {
-        EhNode* __pPtr = this.pPtr;
+        ImageNode* __pPtr = this.pPtr;
         if (__pPtr != null)
         {
             uint __index = ((uint)((*((int*)(((byte*)__pPtr) + 4)))));

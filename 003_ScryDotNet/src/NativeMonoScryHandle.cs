@@ -7,7 +7,7 @@ using std;
 
 public sealed unsafe class NativeMonoScryHandle: IDisposable
 {
-    private unsafe std.EkNode* pPtr;
+    private unsafe std.MonoScryNode* pPtr;
 
     /// <summary>
     /// Allocates the 8-byte node and lets CreateMonoScryNode fill it from t. If the allocation
@@ -15,8 +15,8 @@ public sealed unsafe class NativeMonoScryHandle: IDisposable
     /// </summary>
     public unsafe NativeMonoScryHandle(MonoScry* @t)
     {
-        std.EkNode* __tmp_0 = ((std.EkNode*)(Native.AllocateMemory(8u)));
-        std.EkNode* __result = null;
+        std.MonoScryNode* __tmp_0 = ((std.MonoScryNode*)(Native.AllocateMemory(8u)));
+        std.MonoScryNode* __result = null;
         try
         {
             if (__tmp_0 != null) __result = Native.CreateMonoScryNode(__tmp_0, t);
@@ -51,7 +51,7 @@ public sealed unsafe class NativeMonoScryHandle: IDisposable
 
     private unsafe void ReleaseOnFinalize()
     {
-        std.EkNode* __pPtr = this.pPtr;
+        std.MonoScryNode* __pPtr = this.pPtr;
         if (__pPtr != null)
         {
             // The second word, at offset 4, is the shared-count index. A value of 0 frees only the
@@ -68,7 +68,7 @@ public sealed unsafe class NativeMonoScryHandle: IDisposable
 
     private unsafe void ReleaseOnDispose()
     {
-        EkNode* __pPtr = this.pPtr;
+        MonoScryNode* __pPtr = this.pPtr;
         if (__pPtr != null)
         {
             uint __index = ((uint)((*((int*)(((byte*)__pPtr) + 4)))));

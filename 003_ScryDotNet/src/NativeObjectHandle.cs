@@ -7,7 +7,7 @@ using std;
 
 public sealed unsafe class NativeObjectHandle: IDisposable
 {
-    private unsafe std.ElNode* pPtr;
+    private unsafe std.ObjectNode* pPtr;
 
     /// <summary>
     /// Allocates an 8-byte node and has CreateObjectNode fill it from t. If the allocation returns
@@ -15,8 +15,8 @@ public sealed unsafe class NativeObjectHandle: IDisposable
     /// </summary>
     public unsafe NativeObjectHandle(MonoObject* @t)
     {
-        std.ElNode* __tmp_0 = ((std.ElNode*)(Native.AllocateMemory(8u)));
-        std.ElNode* __result = null;
+        std.ObjectNode* __tmp_0 = ((std.ObjectNode*)(Native.AllocateMemory(8u)));
+        std.ObjectNode* __result = null;
         try
         {
             if (__tmp_0 != null) __result = Native.CreateObjectNode(__tmp_0, t);
@@ -52,7 +52,7 @@ public sealed unsafe class NativeObjectHandle: IDisposable
 
     private unsafe void ReleaseOnFinalize()
     {
-        std.ElNode* __pPtr = this.pPtr;
+        std.ObjectNode* __pPtr = this.pPtr;
         if (__pPtr != null)
         {
             // The index sits in word two. An index of 0 skips ReleaseSharedCount, and the node's 8
@@ -69,7 +69,7 @@ public sealed unsafe class NativeObjectHandle: IDisposable
 
     private unsafe void ReleaseOnDispose()
     {
-        ElNode* __pPtr = this.pPtr;
+        ObjectNode* __pPtr = this.pPtr;
         if (__pPtr != null)
         {
             uint __index = ((uint)((*((int*)(((byte*)__pPtr) + 4)))));

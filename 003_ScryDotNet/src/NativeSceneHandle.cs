@@ -10,7 +10,7 @@ using std;
 /// </summary>
 public sealed unsafe class NativeSceneHandle: IDisposable
 {
-    private unsafe std.EeNode* pPtr;
+    private unsafe std.SceneNode* pPtr;
 
     [HandleProcessCorruptedStateExceptions]
     protected void @Dispose([MarshalAs(UnmanagedType.U1)] bool @disposing) { if (@disposing) { this.ReleaseOnDispose(); } else { this.ReleaseOnFinalize(); } }
@@ -23,7 +23,7 @@ public sealed unsafe class NativeSceneHandle: IDisposable
 
     private unsafe void ReleaseOnFinalize()
     {
-        std.EeNode* __pPtr = this.pPtr;
+        std.SceneNode* __pPtr = this.pPtr;
         if (__pPtr != null)
         {
             // The index is released only when it is nonzero. The node itself is always deleted
@@ -40,7 +40,7 @@ public sealed unsafe class NativeSceneHandle: IDisposable
 
     private unsafe void ReleaseOnDispose()
     {
-        EeNode* __pPtr = this.pPtr;
+        SceneNode* __pPtr = this.pPtr;
         if (__pPtr != null)
         {
             uint __index = ((uint)((*((int*)(((byte*)__pPtr) + 4)))));

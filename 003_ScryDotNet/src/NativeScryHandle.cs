@@ -11,7 +11,7 @@ using std;
 /// </summary>
 public sealed unsafe class NativeScryHandle: IDisposable
 {
-    private unsafe std.EfNode* pPtr;
+    private unsafe std.ScryNode* pPtr;
 
     [HandleProcessCorruptedStateExceptions]
     protected void @Dispose([MarshalAs(UnmanagedType.U1)] bool @disposing) { if (@disposing) { this.ReleaseOnDispose(); } else { this.ReleaseOnFinalize(); } }
@@ -24,7 +24,7 @@ public sealed unsafe class NativeScryHandle: IDisposable
 
     private unsafe void ReleaseOnFinalize()
     {
-        std.EfNode* __pPtr = this.pPtr;
+        std.ScryNode* __pPtr = this.pPtr;
         if (__pPtr != null)
         {
             // An index of 0 skips ReleaseSharedCount, and the 8-byte node is still freed.
@@ -40,7 +40,7 @@ public sealed unsafe class NativeScryHandle: IDisposable
 
     private unsafe void ReleaseOnDispose()
     {
-        EfNode* __pPtr = this.pPtr;
+        ScryNode* __pPtr = this.pPtr;
         if (__pPtr != null)
         {
             uint __index = ((uint)((*((int*)(((byte*)__pPtr) + 4)))));

@@ -7,7 +7,7 @@ using std;
 
 public sealed unsafe class NativeStructHandle: IDisposable
 {
-    private unsafe std.EmNode* pPtr;
+    private unsafe std.StructNode* pPtr;
 
     /// <summary>
     /// Allocates the 8-byte node and has CreateStructNode fill it from t. If the allocation returns
@@ -15,8 +15,8 @@ public sealed unsafe class NativeStructHandle: IDisposable
     /// </summary>
     public unsafe NativeStructHandle(MonoStruct* @t)
     {
-        std.EmNode* __tmp_0 = ((std.EmNode*)(Native.AllocateMemory(8u)));
-        std.EmNode* __result = null;
+        std.StructNode* __tmp_0 = ((std.StructNode*)(Native.AllocateMemory(8u)));
+        std.StructNode* __result = null;
         try
         {
             if (__tmp_0 != null) __result = Native.CreateStructNode(__tmp_0, t);
@@ -51,7 +51,7 @@ public sealed unsafe class NativeStructHandle: IDisposable
 
     private unsafe void ReleaseOnFinalize()
     {
-        std.EmNode* __pPtr = this.pPtr;
+        std.StructNode* __pPtr = this.pPtr;
         if (__pPtr != null)
         {
             // Offset 4 holds the shared-count index. When it is 0, only the 8-byte node is
@@ -68,7 +68,7 @@ public sealed unsafe class NativeStructHandle: IDisposable
 
     private unsafe void ReleaseOnDispose()
     {
-        EmNode* __pPtr = this.pPtr;
+        StructNode* __pPtr = this.pPtr;
         if (__pPtr != null)
         {
             uint __index = ((uint)((*((int*)(((byte*)__pPtr) + 4)))));

@@ -11,7 +11,7 @@ using std;
 /// </summary>
 public sealed unsafe class NativeTypeHandle: IDisposable
 {
-    private unsafe std.EgNode* pPtr;
+    private unsafe std.TypeNode* pPtr;
 
     /// <summary>
     /// A new node over the same native object, holding its shared count once more: either handle
@@ -19,7 +19,7 @@ public sealed unsafe class NativeTypeHandle: IDisposable
     /// </summary>
     public unsafe NativeTypeHandle(NativeTypeHandle @o)
     {
-        this.pPtr = ((std.EgNode*)(Native.ShareNode(@o.pPtr)));
+        this.pPtr = ((std.TypeNode*)(Native.ShareNode(@o.pPtr)));
         GC.KeepAlive(@o);
     }
 
@@ -34,7 +34,7 @@ public sealed unsafe class NativeTypeHandle: IDisposable
 
     private unsafe void ReleaseOnFinalize()
     {
-        std.EgNode* __pPtr = this.pPtr;
+        std.TypeNode* __pPtr = this.pPtr;
         if (__pPtr != null)
         {
             // Word two at offset 4. When it holds 0 there is no shared count, and only the node is
@@ -51,7 +51,7 @@ public sealed unsafe class NativeTypeHandle: IDisposable
 
     private unsafe void ReleaseOnDispose()
     {
-        EgNode* __pPtr = this.pPtr;
+        TypeNode* __pPtr = this.pPtr;
         if (__pPtr != null)
         {
             uint __index = ((uint)((*((int*)(((byte*)__pPtr) + 4)))));

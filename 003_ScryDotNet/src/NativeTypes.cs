@@ -5,26 +5,26 @@ using System.Runtime.InteropServices;
 
 namespace std
 {
-    public struct EdNode { }
-    public struct EeNode { }
-    public struct EfNode { }
+    public struct GameObjectNode { }
+    public struct SceneNode { }
+    public struct ScryNode { }
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    public struct EgNode { }
+    public struct TypeNode { }
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    public struct EhNode { }
+    public struct ImageNode { }
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    public struct EiNode { }
+    public struct FieldNode { }
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    public struct EjNode { }
+    public struct ClassNode { }
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    public struct EkNode { }
+    public struct MonoScryNode { }
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    public struct ElNode { }
+    public struct ObjectNode { }
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    public struct EmNode { }
+    public struct StructNode { }
     [StructLayout(LayoutKind.Sequential, Size = 8)]
-    public struct EnNode { }
-    public struct EoNode { }
+    public struct ArrayNode { }
+    public struct UnrealObjectNode { }
     public struct _One_then_variadic_args_t { }
     public struct _Ref_count_base { }
     public struct _Zero_then_variadic_args_t { }
@@ -102,7 +102,7 @@ public struct EaSlot { }
 public struct EbBuffer { }
 public struct EbSlot { }
 public struct EcNode { }
-public struct EdNodeVector { }
+public struct GameObjectNodeVector { }
 public struct EntryAllocator { }
 public struct EpNode { }
 public struct EqNode { }

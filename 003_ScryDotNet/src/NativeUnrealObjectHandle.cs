@@ -11,7 +11,7 @@ using std;
 /// </summary>
 public sealed unsafe class NativeUnrealObjectHandle: IDisposable
 {
-    private unsafe std.EoNode* pPtr;
+    private unsafe std.UnrealObjectNode* pPtr;
 
     /// <summary>
     /// A new node over the same native object, holding its shared count once more: either handle
@@ -19,7 +19,7 @@ public sealed unsafe class NativeUnrealObjectHandle: IDisposable
     /// </summary>
     public unsafe NativeUnrealObjectHandle(NativeUnrealObjectHandle @o)
     {
-        this.pPtr = ((std.EoNode*)(Native.ShareNode(@o.pPtr)));
+        this.pPtr = ((std.UnrealObjectNode*)(Native.ShareNode(@o.pPtr)));
         GC.KeepAlive(@o);
     }
 
@@ -34,7 +34,7 @@ public sealed unsafe class NativeUnrealObjectHandle: IDisposable
 
     private unsafe void ReleaseOnFinalize()
     {
-        std.EoNode* __pPtr = this.pPtr;
+        std.UnrealObjectNode* __pPtr = this.pPtr;
         if (__pPtr != null)
         {
             // An index of 0 skips the shared-count release, and the node's 8 bytes are freed in
@@ -51,7 +51,7 @@ public sealed unsafe class NativeUnrealObjectHandle: IDisposable
 
     private unsafe void ReleaseOnDispose()
     {
-        EoNode* __pPtr = this.pPtr;
+        UnrealObjectNode* __pPtr = this.pPtr;
         if (__pPtr != null)
         {
             uint __index = ((uint)((*((int*)(((byte*)__pPtr) + 4)))));

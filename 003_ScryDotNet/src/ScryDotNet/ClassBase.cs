@@ -79,7 +79,7 @@ namespace ScryDotNet
         /// </summary>
         public unsafe MonoClass getParent()
         {
-            std.EjNode parent;
+            std.ClassNode parent;
             Native.GetMonoClassParent(this._ptr.op_MemberSelection(), &parent);
             GC.KeepAlive(this);
             return *(int*)&parent == 0 ? null : new MonoClass(new NativeClassHandle(&parent));
@@ -111,10 +111,10 @@ namespace ScryDotNet
             var tResult = new Dictionary<string, object>();
             foreach (NativeFieldHandle field in fieldHandles(inherited))
             {
-                std.EgNode type;
+                std.TypeNode type;
                 Native.GetMonoFieldType(field.op_MemberSelection(), &type);
                 bool isStatic = Native.IsMonoTypeStatic((MonoType*)(*(int*)&type));
-                Native.ReleaseEgNode(&type);
+                Native.ReleaseTypeNode(&type);
                 if (isStatic == statics)
                 {
                     _MonoValue value;
@@ -139,7 +139,7 @@ namespace ScryDotNet
                 int count = Native.GetMonoClassFieldCount(native);
                 for (int i = 0; i < count; i++)
                 {
-                    std.EiNode field;
+                    std.FieldNode field;
                     tResult.Add(new NativeFieldHandle(Native.GetMonoClassField(native, &field, i)));
                 }
                 GC.KeepAlive(klass);
@@ -208,23 +208,23 @@ namespace ScryDotNet
                 case 13: return new MonoClass(new NativeClassHandle(Native.GetItemHandle((ItemHandleSource*)link)));
                 case 14:
                 {
-                    std.ElNode* node = Native.GetItemPointer((ItemPointerSource*)link);
+                    std.ObjectNode* node = Native.GetItemPointer((ItemPointerSource*)link);
                     MonoObject tResult = *(int*)node == 0 ? null : new MonoObject(new NativeObjectHandle(Native.GetMonoObject((QiHandle*)node)));
-                    Native.ReleaseElNode(node);
+                    Native.ReleaseObjectNode(node);
                     return tResult;
                 }
                 case 15:
                 {
-                    std.EmNode* node = Native.GetItemRef((ItemRefSource*)link);
+                    std.StructNode* node = Native.GetItemRef((ItemRefSource*)link);
                     MonoStruct tResult = new MonoStruct(new NativeStructHandle(Native.GetMonoStruct((QhHandle*)node)));
-                    Native.ReleaseEmNode(node);
+                    Native.ReleaseStructNode(node);
                     return tResult;
                 }
                 case 16:
                 {
-                    std.EnNode* node = Native.GetItemBlock((ItemBlockSource*)link);
+                    std.ArrayNode* node = Native.GetItemBlock((ItemBlockSource*)link);
                     MonoArray tResult = *(int*)node == 0 ? null : new MonoArray(new NativeArrayHandle((global::MonoArray*)(*(int*)node)));
-                    Native.ReleaseEnNode(node);
+                    Native.ReleaseArrayNode(node);
                     return tResult;
                 }
             }

@@ -60,7 +60,7 @@ namespace ScryDotNet
         {
             KlString key;
             MonoClass.writeString(&key, name);
-            std.EjNode klass;
+            std.ClassNode klass;
             Native.GetMonoImageClass(this._ptr.op_MemberSelection(), &klass, &key);
             Native.DestroyKlString(&key);
             GC.KeepAlive(this);

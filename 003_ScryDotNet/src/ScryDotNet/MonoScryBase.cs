@@ -75,7 +75,7 @@ namespace ScryDotNet
         {
             KlString key;
             MonoClass.writeString(&key, name);
-            std.EhNode image;
+            std.ImageNode image;
             Native.ScryNextLine(this._ptr.op_MemberSelection(), &image, &key);
             Native.DestroyKlString(&key);
             GC.KeepAlive(this);

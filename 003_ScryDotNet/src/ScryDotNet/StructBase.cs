@@ -55,7 +55,7 @@ namespace ScryDotNet
 
         public unsafe MonoClass getClass()
         {
-            std.EjNode klass;
+            std.ClassNode klass;
             Native.GetMonoStructClass(this._ptr.op_MemberSelection(), &klass);
             GC.KeepAlive(this);
             return new MonoClass(new NativeClassHandle(&klass));
