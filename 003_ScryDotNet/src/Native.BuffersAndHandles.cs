@@ -78,7 +78,7 @@ internal partial class Native
 
     internal static unsafe double* AsDoublePointer(DoubleCell* self) { return (double*)((nint)self + 0); }
 
-    internal static unsafe MaString* AsStringHeader(StringHeader* self) { return (MaString*)((nint)self + 0); }
+    internal static unsafe WideString* AsStringHeader(StringHeader* self) { return (WideString*)((nint)self + 0); }
 
     internal static unsafe DxBuffer* AsStringSlot(ItemSlotSource* self) { return (DxBuffer*)((nint)self + 0); }
 
@@ -151,7 +151,7 @@ internal partial class Native
     /// </summary>
     internal static unsafe SaBuffer* AllocateSaBuffer(SaBuffer* self, uint _size) { uint byteCount; if (_size <= 2147483647) { byteCount = _size << 1; } else { byteCount = uint.MaxValue; } *(int*)self = (int)AllocateUnityBuffer(byteCount); return self; }
 
-    internal static unsafe uint GetMaLength(MaString* self) { return (uint)(*(int*)((nint)self + 16)); }
+    internal static unsafe uint GetWideLength(WideString* self) { return (uint)(*(int*)((nint)self + 16)); }
 
     /// <summary>
     /// Short strings keep their 2-byte chars inline at offset 0. Once the capacity at offset 20
@@ -159,12 +159,12 @@ internal partial class Native
     /// char is 2 bytes, so _Off 5 lands 10 bytes past the start. There is no check against the
     /// length at offset 16.
     /// </summary>
-    internal static unsafe char* GetMaCharAt(MaString* self, uint _Off) { var chars = (char*)((nint)self + 0); int isLarge; if (8 > (uint)(*(int*)((nint)self + 20))) { isLarge = 0; } else { isLarge = 1; } if ((byte)isLarge != 0) { chars = (char*)(*(int*)((nint)self + 0)); } return (char*)((int)(_Off * 2) + (nint)chars); }
+    internal static unsafe char* GetWideCharAt(WideString* self, uint _Off) { var chars = (char*)((nint)self + 0); int isLarge; if (8 > (uint)(*(int*)((nint)self + 20))) { isLarge = 0; } else { isLarge = 1; } if ((byte)isLarge != 0) { chars = (char*)(*(int*)((nint)self + 0)); } return (char*)((int)(_Off * 2) + (nint)chars); }
 
     internal static unsafe uint GetKvLength(CharBufferLimits* self) { return (uint)(*(int*)((nint)self + 16)); }
 
     /// <summary>
-    /// Uses the same inline-or-pointer rule as GetMaCharAt. With a capacity below 8 the returned
+    /// Uses the same inline-or-pointer rule as GetWideCharAt. With a capacity below 8 the returned
     /// pointer points into this struct, so it is only valid while the struct stays at this address.
     /// </summary>
     internal static unsafe char* GetKvChars(CharBufferLimits* self) { char* chars; int isLarge; chars = (char*)self; if (8 > (uint)(*(int*)((nint)self + 20))) { isLarge = 0; } else { isLarge = 1; } if ((byte)isLarge != 0) { chars = (char*)(*(int*)((nint)self + 0)); } return chars; }
@@ -176,26 +176,26 @@ internal partial class Native
     /// lengths, so the comparison does not depend on a terminator and can handle embedded zero
     /// bytes. The result is negative, zero or positive, with self on the left.
     /// </summary>
-    internal static unsafe int CompareKlStrings(KlString* self, KlString* _Right) { sbyte* leftChars, rightChars; uint leftLength; uint rightLength; rightLength = (uint)(*(int*)((nint)_Right + 16)); rightChars = (sbyte*)((nint)_Right + 0); int rightIsLarge; if (16 > (uint)(*(int*)((nint)_Right + 20))) { rightIsLarge = 0; } else { rightIsLarge = 1; } if ((byte)rightIsLarge != 0) { rightChars = (sbyte*)(*(int*)((nint)_Right + 0)); } leftLength = (uint)(*(int*)((nint)self + 16)); leftChars = (sbyte*)self; int leftIsLarge; if (16 > (uint)(*(int*)((nint)self + 20))) { leftIsLarge = 0; } else { leftIsLarge = 1; } if ((byte)leftIsLarge != 0) { leftChars = (sbyte*)(*(int*)((nint)self + 0)); } return cmu(leftChars, leftLength, rightChars, rightLength); }
+    internal static unsafe int CompareNarrowStrings(NarrowString* self, NarrowString* _Right) { sbyte* leftChars, rightChars; uint leftLength; uint rightLength; rightLength = (uint)(*(int*)((nint)_Right + 16)); rightChars = (sbyte*)((nint)_Right + 0); int rightIsLarge; if (16 > (uint)(*(int*)((nint)_Right + 20))) { rightIsLarge = 0; } else { rightIsLarge = 1; } if ((byte)rightIsLarge != 0) { rightChars = (sbyte*)(*(int*)((nint)_Right + 0)); } leftLength = (uint)(*(int*)((nint)self + 16)); leftChars = (sbyte*)self; int leftIsLarge; if (16 > (uint)(*(int*)((nint)self + 20))) { leftIsLarge = 0; } else { leftIsLarge = 1; } if ((byte)leftIsLarge != 0) { leftChars = (sbyte*)(*(int*)((nint)self + 0)); } return cmu(leftChars, leftLength, rightChars, rightLength); }
 
     /// <summary>
     /// A size at or below the current length goes to cch, which shortens the string. A larger size
     /// goes to ccj with only the difference. For example, length 3 and _Newsize 7 append 4 copies
     /// of _Ch.
     /// </summary>
-    internal static unsafe void ResizeKlString(KlString* self, uint _Newsize, sbyte _Ch) { uint size; size = (uint)(*(int*)((nint)self + 16)); if (_Newsize <= size) { cch((KlString*)((nint)self + 0), _Newsize); } else { ccj((KlString*)((nint)self + 0), _Newsize - size, _Ch); } }
+    internal static unsafe void ResizeNarrowString(NarrowString* self, uint _Newsize, sbyte _Ch) { uint size; size = (uint)(*(int*)((nint)self + 16)); if (_Newsize <= size) { cch((NarrowString*)((nint)self + 0), _Newsize); } else { ccj((NarrowString*)((nint)self + 0), _Newsize - size, _Ch); } }
 
-    internal static unsafe uint GetKlLength(KlString* self) { return (uint)(*(int*)((nint)self + 16)); }
+    internal static unsafe uint GetNarrowLength(NarrowString* self) { return (uint)(*(int*)((nint)self + 16)); }
 
-    internal static unsafe sbyte* GetKlChars(KlString* self) { sbyte* chars; int isLarge; chars = (sbyte*)self; if (16 > (uint)(*(int*)((nint)self + 20))) { isLarge = 0; } else { isLarge = 1; } if ((byte)isLarge != 0) { chars = (sbyte*)(*(int*)((nint)self + 0)); } return chars; }
+    internal static unsafe sbyte* GetNarrowChars(NarrowString* self) { sbyte* chars; int isLarge; chars = (sbyte*)self; if (16 > (uint)(*(int*)((nint)self + 20))) { isLarge = 0; } else { isLarge = 1; } if ((byte)isLarge != 0) { chars = (sbyte*)(*(int*)((nint)self + 0)); } return chars; }
 
     /// <summary>
     /// Frees separate storage (a capacity of 16 or more, plus the terminator) and leaves the string
-    /// empty. DestroyMaString does the same for 2-byte chars, whose threshold is 8.
+    /// empty. DestroyWideString does the same for 2-byte chars, whose threshold is 8.
     /// </summary>
-    internal static unsafe void DestroyKlString(KlString* self) { uint capacity = (uint)(*(int*)((nint)self + 20)); if (capacity >= 16) { delete((void*)(*(int*)self), capacity + 1); } InitKlString(self); }
+    internal static unsafe void DestroyNarrowString(NarrowString* self) { uint capacity = (uint)(*(int*)((nint)self + 20)); if (capacity >= 16) { delete((void*)(*(int*)self), capacity + 1); } InitNarrowString(self); }
 
-    internal static unsafe void DestroyMaString(MaString* self) { uint capacity = (uint)(*(int*)((nint)self + 20)); if (capacity >= 8) { delete((void*)(*(int*)self), (capacity + 1) * 2); } InitMaString(self); }
+    internal static unsafe void DestroyWideString(WideString* self) { uint capacity = (uint)(*(int*)((nint)self + 20)); if (capacity >= 8) { delete((void*)(*(int*)self), (capacity + 1) * 2); } InitWideString(self); }
 
     /// <summary>
     /// A new node over the object of the 8-byte node self, which takes the shared count once more.
@@ -204,9 +204,9 @@ internal partial class Native
 
     /// <summary>
     /// The offset is in bytes because these chars are 1 byte wide. The 16-capacity inline rule
-    /// picks the base, as in GetKlChars.
+    /// picks the base, as in GetNarrowChars.
     /// </summary>
-    internal static unsafe sbyte* GetKlCharAt(KlString* self, uint _Off) { var chars = (sbyte*)((nint)self + 0); int isLarge; if (16 > (uint)(*(int*)((nint)self + 20))) { isLarge = 0; } else { isLarge = 1; } if ((byte)isLarge != 0) { chars = (sbyte*)(*(int*)((nint)self + 0)); } return (sbyte*)((nint)chars + (int)_Off); }
+    internal static unsafe sbyte* GetNarrowCharAt(NarrowString* self, uint _Off) { var chars = (sbyte*)((nint)self + 0); int isLarge; if (16 > (uint)(*(int*)((nint)self + 20))) { isLarge = 0; } else { isLarge = 1; } if ((byte)isLarge != 0) { chars = (sbyte*)(*(int*)((nint)self + 0)); } return (sbyte*)((nint)chars + (int)_Off); }
 
     /// <summary>
     /// Only the node is recorded. The list argument is accepted for the signature but never stored.
@@ -419,7 +419,7 @@ internal partial class Native
 
     internal static unsafe VkView* AsVkView(NaMap* self) { return (VkView*)self; }
 
-    internal static unsafe void NoOpNa(NaMap* self, KlString* first, KlString* second) { return; }
+    internal static unsafe void NoOpNa(NaMap* self, NarrowString* first, NarrowString* second) { return; }
 
     internal static unsafe NodeValue* AsVlView(AllocatorView* self) { return (NodeValue*)self; }
 

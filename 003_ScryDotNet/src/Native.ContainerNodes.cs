@@ -51,11 +51,11 @@ internal partial class Native
 
 	/// <summary>
 	/// Returns false for any node flagged at offset 13 as the sentinel, so the key at offset 16 is
-	/// never read from the head. Otherwise it returns true only when CompareKlStrings of _Keyval
+	/// never read from the head. Otherwise it returns true only when CompareNarrowStrings of _Keyval
 	/// against the node's key is zero or positive.
 	/// </summary>
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool IsNodeBelowKey(NodeListHead* self, ListNodeLeaf* _Bound, KlString* _Keyval) => *(sbyte*)((nint)_Bound + 13) == 0 && CompareKlStrings(_Keyval, (KlString*)((nint)_Bound + 16)) >= 0;
+	internal static unsafe bool IsNodeBelowKey(NodeListHead* self, ListNodeLeaf* _Bound, NarrowString* _Keyval) => *(sbyte*)((nint)_Bound + 13) == 0 && CompareNarrowStrings(_Keyval, (NarrowString*)((nint)_Bound + 16)) >= 0;
 
 	internal static unsafe TypeNode* ReturnNodePointer04(TypeNode* _Arg) => _Arg;
 
@@ -212,7 +212,7 @@ internal partial class Native
 	/// </summary>
 	internal static unsafe uint* MaxOfPointers(uint* _Left, uint* _Right) => (*_Right >= *_Left) ? _Left : _Right;
 
-	internal static unsafe MaString* ReturnValuePointer01(MaString* _Val) => _Val;
+	internal static unsafe WideString* ReturnValuePointer01(WideString* _Val) => _Val;
 
 	internal static unsafe CharBuffer* ReturnNodePointer19(CharBuffer* _Arg) => _Arg;
 

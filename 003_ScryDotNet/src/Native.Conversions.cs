@@ -19,8 +19,8 @@ internal partial class Native
     internal static unsafe double* LongSourceToDouble(LongSource* _Obj){ return (double*)_Obj; }
     internal static unsafe float* BoolStorageToSingle(BoolStorage* _Obj){ return (float*)_Obj; }
     internal static unsafe float* LongSourceToSingle(LongSource* _Obj){ return (float*)_Obj; }
-    internal static unsafe KlString* BoolStorageToString(BoolStorage* _Obj){ return (KlString*)_Obj; }
-    internal static unsafe KlString* LongSourceToString(LongSource* _Obj){ return (KlString*)_Obj; }
+    internal static unsafe NarrowString* BoolStorageToString(BoolStorage* _Obj){ return (NarrowString*)_Obj; }
+    internal static unsafe NarrowString* LongSourceToString(LongSource* _Obj){ return (NarrowString*)_Obj; }
     internal static unsafe EvNode* BoolStorageToEvNode(BoolStorage* _Obj){ return (EvNode*)_Obj; }
     internal static unsafe EvNode* LongSourceToEvNode(LongSource* _Obj){ return (EvNode*)_Obj; }
     internal static unsafe EqNode* BoolStorageToEqNode(BoolStorage* _Obj){ return (EqNode*)_Obj; }
@@ -51,8 +51,8 @@ internal partial class Native
     internal static unsafe double* LongSourceToDoubleAlt(LongSource* _Obj){ return (double*)_Obj; }
     internal static unsafe float* BoolStorageToSingleAlt(BoolStorage* _Obj){ return (float*)_Obj; }
     internal static unsafe float* LongSourceToSingleAlt(LongSource* _Obj){ return (float*)_Obj; }
-    internal static unsafe KlString* BoolStorageToStringAlt(BoolStorage* _Obj){ return (KlString*)_Obj; }
-    internal static unsafe KlString* LongSourceToStringAlt(LongSource* _Obj){ return (KlString*)_Obj; }
+    internal static unsafe NarrowString* BoolStorageToStringAlt(BoolStorage* _Obj){ return (NarrowString*)_Obj; }
+    internal static unsafe NarrowString* LongSourceToStringAlt(LongSource* _Obj){ return (NarrowString*)_Obj; }
     internal static unsafe EvNode* BoolStorageToEvNodeAlt(BoolStorage* _Obj){ return (EvNode*)_Obj; }
     internal static unsafe EvNode* LongSourceToEvNodeAlt(LongSource* _Obj){ return (EvNode*)_Obj; }
     internal static unsafe EqNode* BoolStorageToEqNodeAlt(BoolStorage* _Obj){ return (EqNode*)_Obj; }
@@ -276,8 +276,8 @@ internal partial class Native
     internal static unsafe float* LongLinkToSingle(LongLink* _Obj){ return (float*)_Obj; }
     internal static unsafe double* LinkPointerToDouble(LinkPointer* _Obj){ return (double*)_Obj; }
     internal static unsafe double* LongLinkToDouble(LongLink* _Obj){ return (double*)_Obj; }
-    internal static unsafe MaString* LinkPointerToString(LinkPointer* _Obj){ return (MaString*)_Obj; }
-    internal static unsafe MaString* LongLinkToString(LongLink* _Obj){ return (MaString*)_Obj; }
+    internal static unsafe WideString* LinkPointerToString(LinkPointer* _Obj){ return (WideString*)_Obj; }
+    internal static unsafe WideString* LongLinkToString(LongLink* _Obj){ return (WideString*)_Obj; }
     internal static unsafe ClassNode* LinkPointerToClassNode(LinkPointer* _Obj){ return (ClassNode*)_Obj; }
     internal static unsafe ClassNode* LongLinkToClassNode(LongLink* _Obj){ return (ClassNode*)_Obj; }
     internal static unsafe ObjectNode* LinkPointerToObjectNode(LinkPointer* _Obj){ return (ObjectNode*)_Obj; }
@@ -503,8 +503,8 @@ internal partial class Native
     internal static unsafe float* FlagLongSourceToSingle(FlagLongSource* _Obj){ return (float*)_Obj; }
     internal static unsafe double* BoolCellToDouble(BoolCell* _Obj){ return (double*)_Obj; }
     internal static unsafe double* FlagLongSourceToDouble(FlagLongSource* _Obj){ return (double*)_Obj; }
-    internal static unsafe MaString* BoolCellToString(BoolCell* _Obj){ return (MaString*)_Obj; }
-    internal static unsafe MaString* FlagLongSourceToString(FlagLongSource* _Obj){ return (MaString*)_Obj; }
+    internal static unsafe WideString* BoolCellToString(BoolCell* _Obj){ return (WideString*)_Obj; }
+    internal static unsafe WideString* FlagLongSourceToString(FlagLongSource* _Obj){ return (WideString*)_Obj; }
     internal static unsafe DxBuffer* BoolCellToDxBuffer(BoolCell* _Obj){ return (DxBuffer*)_Obj; }
     internal static unsafe DxBuffer* FlagLongSourceToDxBuffer(FlagLongSource* _Obj){ return (DxBuffer*)_Obj; }
     internal static unsafe DzBuffer* BoolCellToDzBuffer(BoolCell* _Obj){ return (DzBuffer*)_Obj; }
@@ -619,7 +619,7 @@ internal partial class Native
     /// Empty 16-bit string in inline mode: size 0, capacity 7, first character zero. Eight 2-byte
     /// characters fill the same 16 bytes, so the mode test for this layout uses 8 instead of 16.
     /// </summary>
-    internal static unsafe void InitMaString(MaString* o)
+    internal static unsafe void InitWideString(WideString* o)
     {
         *(int*)((nint)o + 16) = 0;
         *(int*)((nint)o + 20) = (int)7;
@@ -630,7 +630,7 @@ internal partial class Native
     /// capacity of _Right against 8. Only the size at offset 16 is passed on, so characters after
     /// it are never copied.
     /// </summary>
-    internal static unsafe void CopyMaString(MaString* o, MaString* _Right, UnusedTag __unnamed001)
+    internal static unsafe void CopyWideString(WideString* o, WideString* _Right, UnusedTag __unnamed001)
     {
         char* _Src;
         uint _Size;
@@ -696,25 +696,25 @@ internal partial class Native
         }
         return c;
     }
-    internal static unsafe CharHeader* KlStringHeader(KlString* o){ return (CharHeader*)o; }
-    internal static unsafe CharHeader* KlStringHeaderAlt(KlString* o){ return (CharHeader*)o; }
+    internal static unsafe CharHeader* NarrowStringHeader(NarrowString* o){ return (CharHeader*)o; }
+    internal static unsafe CharHeader* NarrowStringHeaderAlt(NarrowString* o){ return (CharHeader*)o; }
     /// <summary>
     /// Empty 8-bit string in inline mode: size 0, capacity 15, first byte zero. The 16-byte inline
     /// area holds 15 characters plus the terminator, so the threshold tested elsewhere is 16.
     /// </summary>
-    internal static unsafe void InitKlString(KlString* o)
+    internal static unsafe void InitNarrowString(NarrowString* o)
     {
         *(int*)((nint)o + 16) = 0;
         *(int*)((nint)o + 20) = (int)15;
         *(sbyte*)o = 0;
     }
     /// <summary>
-    /// A KlString keeps its size at offset 16 and its capacity at offset 20. A capacity of 16 or
+    /// A NarrowString keeps its size at offset 16 and its capacity at offset 20. A capacity of 16 or
     /// more means the first word is a pointer to separate storage; below that the characters sit
     /// inline at offset 0. The new size is stored and a zero byte is written just after it, so
     /// _Newsize must not exceed the capacity, or the terminator lands past the buffer.
     /// </summary>
-    internal static unsafe void SetKlStringSize(KlString* o, uint _Newsize)
+    internal static unsafe void SetNarrowStringSize(NarrowString* o, uint _Newsize)
     {
         sbyte* _Ptr;
         _Ptr = (sbyte*)o;
@@ -725,7 +725,7 @@ internal partial class Native
         *(int*)((nint)o + 16) = (int)_Newsize;
         *(sbyte*)((nint)_Ptr + (int)_Newsize) = 0;
     }
-    internal static unsafe uint KlStringSize(KlString* o){ return (uint)(*(int*)((nint)o + 16)); }
+    internal static unsafe uint NarrowStringSize(NarrowString* o){ return (uint)(*(int*)((nint)o + 16)); }
     internal static unsafe void DestroyVdBuffer(StlValueVd._Bxty* o)
     {
     }

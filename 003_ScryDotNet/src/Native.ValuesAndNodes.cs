@@ -97,32 +97,32 @@ internal partial class Native {
     /// <summary>
     /// Tag 12 selects the string alternative.
     /// </summary>
-    internal static unsafe KlString* GetStringFromVariant(Variant* _Var) {
+    internal static unsafe NarrowString* GetStringFromVariant(Variant* _Var) {
         switch (*(byte*)((nint)_Var + 24))
         {
             case 12:
-                return (KlString*)_Var;
+                return (NarrowString*)_Var;
         }
         ThrowBadVariantAccess();
         return null;
     }
 
-    internal static unsafe KlString* GetStringFromVariantConst(Variant* _Var) {
+    internal static unsafe NarrowString* GetStringFromVariantConst(Variant* _Var) {
         switch (*(byte*)((nint)_Var + 24))
         {
             case 12:
-                return (KlString*)_Var;
+                return (NarrowString*)_Var;
         }
         ThrowBadVariantAccess();
         return null;
     }
 
-    internal static unsafe KlString* StringFromBoolStorage(BoolStorage* _Obj) {
-        return (KlString*)_Obj;
+    internal static unsafe NarrowString* StringFromBoolStorage(BoolStorage* _Obj) {
+        return (NarrowString*)_Obj;
     }
 
-    internal static unsafe KlString* StringFromLongSource(LongSource* _Obj) {
-        return (KlString*)_Obj;
+    internal static unsafe NarrowString* StringFromLongSource(LongSource* _Obj) {
+        return (NarrowString*)_Obj;
     }
 
     /// <summary>
@@ -493,14 +493,14 @@ internal partial class Native {
     /// <summary>
     /// The slot returned by EmplaceString is dropped here.
     /// </summary>
-    internal static unsafe void PushString(NaMap* self, KlString* _Val) {
+    internal static unsafe void PushString(NaMap* self, NarrowString* _Val) {
         EmplaceString(self, _Val);
     }
 
     /// <summary>
     /// NaMap is three 32-bit words: start at 0, end at 4 and capacity end at 8.
     /// </summary>
-    internal static unsafe KlString* EmplaceString(NaMap* self, KlString* value) {
+    internal static unsafe NarrowString* EmplaceString(NaMap* self, NarrowString* value) {
         uint  raw = (uint)*(int*)((nint)self + 4);
         // While end differs from capacity end, there is room, and the string is appended in place
         // without reallocating.
@@ -959,8 +959,8 @@ internal partial class Native {
         return (float*)self;
     }
 
-    internal static unsafe KlString* GetSizeString(SizeTypeSource* self) {
-        return (KlString*)self;
+    internal static unsafe NarrowString* GetSizeString(SizeTypeSource* self) {
+        return (NarrowString*)self;
     }
 
     internal static unsafe EvNode* GetTreeNode(TreeNodeSource* self) {
@@ -1230,8 +1230,8 @@ internal partial class Native {
         return (double*)self;
     }
 
-    internal static unsafe MaString* GetLinkString(MaybeLink* self) {
-        return (MaString*)self;
+    internal static unsafe WideString* GetLinkString(MaybeLink* self) {
+        return (WideString*)self;
     }
 
     internal static unsafe ClassNode* GetItemHandle(ItemHandleSource* self) {

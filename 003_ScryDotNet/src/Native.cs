@@ -148,7 +148,7 @@ internal partial class Native
 	[DllImport("scry")]
 	[MethodImpl(MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe KlString* GetObjectName(UnrealObject* p0, KlString* p1);
+	internal static extern unsafe NarrowString* GetObjectName(UnrealObject* p0, NarrowString* p1);
 
 	/// <summary>
 	/// Does not return, so nothing after a call to it runs.
@@ -170,12 +170,12 @@ internal partial class Native
 	[DllImport("scry")]
 	[MethodImpl(MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe ImageNode* ScryNextLine(MonoScry* p0, ImageNode* p1, KlString* p2);
+	internal static extern unsafe ImageNode* ScryNextLine(MonoScry* p0, ImageNode* p1, NarrowString* p2);
 
 	[DllImport("scry")]
 	[MethodImpl(MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe ImageNode* ScryNextLineWithOffset(MonoScry* p0, ImageNode* p1, NaMap* p2, KlString* p3);
+	internal static extern unsafe ImageNode* ScryNextLineWithOffset(MonoScry* p0, ImageNode* p1, NaMap* p2, NarrowString* p3);
 
 	[DllImport("scry")]
 	[MethodImpl(MethodImplOptions.PreserveSig)]
@@ -185,7 +185,7 @@ internal partial class Native
 	[DllImport("scry")]
 	[MethodImpl(MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe KlString* GetExceptionMessage(ScryMemoryAccessException* p0, KlString* p1);
+	internal static extern unsafe NarrowString* GetExceptionMessage(ScryMemoryAccessException* p0, NarrowString* p1);
 
 	[DllImport("scry")]
 	[MethodImpl(MethodImplOptions.PreserveSig)]
@@ -195,22 +195,22 @@ internal partial class Native
 	[DllImport("scry")]
 	[MethodImpl(MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe KlString* GetExceptionDetail(ScryMemoryAccessException* p0, KlString* p1);
+	internal static extern unsafe NarrowString* GetExceptionDetail(ScryMemoryAccessException* p0, NarrowString* p1);
 
 	[DllImport("scry")]
 	[MethodImpl(MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe KlString* GetClassNamespace(Il2CppClass* p0, KlString* p1);
+	internal static extern unsafe NarrowString* GetClassNamespace(Il2CppClass* p0, NarrowString* p1);
 
 	[DllImport("scry")]
 	[MethodImpl(MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe KlString* GetClassName(Il2CppClass* p0, KlString* p1);
+	internal static extern unsafe NarrowString* GetClassName(Il2CppClass* p0, NarrowString* p1);
 
 	[DllImport("scry")]
 	[MethodImpl(MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe KlString* GetClassAssemblyName(Il2CppClass* p0, KlString* p1);
+	internal static extern unsafe NarrowString* GetClassAssemblyName(Il2CppClass* p0, NarrowString* p1);
 
 	[DllImport("scry")]
 	[MethodImpl(MethodImplOptions.PreserveSig)]
@@ -384,17 +384,17 @@ internal partial class Native
 	[DllImport("scry")]
 	[MethodImpl(MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe KlString* GetMonoClassNamespace(MonoClass* p0, KlString* p1);
+	internal static extern unsafe NarrowString* GetMonoClassNamespace(MonoClass* p0, NarrowString* p1);
 
 	[DllImport("scry")]
 	[MethodImpl(MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe KlString* GetMonoClassName(MonoClass* p0, KlString* p1);
+	internal static extern unsafe NarrowString* GetMonoClassName(MonoClass* p0, NarrowString* p1);
 
 	[DllImport("scry")]
 	[MethodImpl(MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe KlString* GetMonoClassAssembly(MonoClass* p0, KlString* p1);
+	internal static extern unsafe NarrowString* GetMonoClassAssembly(MonoClass* p0, NarrowString* p1);
 
 	[DllImport("scry")]
 	[MethodImpl(MethodImplOptions.PreserveSig)]
@@ -608,7 +608,7 @@ internal partial class Native
 	[DllImport("scry")]
 	[MethodImpl(MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe KlString* GetMonoFieldName(MonoClassField* p0, KlString* p1);
+	internal static extern unsafe NarrowString* GetMonoFieldName(MonoClassField* p0, NarrowString* p1);
 
 	[DllImport("scry")]
 	[MethodImpl(MethodImplOptions.PreserveSig)]
@@ -694,7 +694,7 @@ internal partial class Native
 	[DllImport("scry")]
 	[MethodImpl(MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe KlString* GetUnrealPropertyName(UnrealProperty* p0, KlString* p1);
+	internal static extern unsafe NarrowString* GetUnrealPropertyName(UnrealProperty* p0, NarrowString* p1);
 
 	[DllImport("scry")]
 	[MethodImpl(MethodImplOptions.PreserveSig)]
@@ -724,7 +724,7 @@ internal partial class Native
 	[DllImport("scry")]
 	[MethodImpl(MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe DvNode* Il2CppScryResolve(Il2CppScry* p0, DvNode* p1, KlString* p2, KlString* p3);
+	internal static extern unsafe DvNode* Il2CppScryResolve(Il2CppScry* p0, DvNode* p1, NarrowString* p2, NarrowString* p3);
 
 	[DllImport("ucrtbase.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
@@ -777,7 +777,7 @@ internal partial class Native
 	[DllImport("scry")]
 	[MethodImpl(MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe KlString* GetIl2CppFieldName(Il2CppFieldInfo* p0, KlString* p1);
+	internal static extern unsafe NarrowString* GetIl2CppFieldName(Il2CppFieldInfo* p0, NarrowString* p1);
 
 	[DllImport("scry")]
 	[MethodImpl(MethodImplOptions.PreserveSig)]
@@ -1084,12 +1084,12 @@ internal partial class Native
 	[DllImport("scry")]
 	[MethodImpl(MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe KlString* AppendString(NaMap* p0, KlString* p1);
+	internal static extern unsafe NarrowString* AppendString(NaMap* p0, NarrowString* p1);
 
 	[DllImport("scry")]
 	[MethodImpl(MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe KlString* GrowAndInsertString(NaMap* p0, int p1, KlString* p2);
+	internal static extern unsafe NarrowString* GrowAndInsertString(NaMap* p0, int p1, NarrowString* p2);
 
 	[DllImport("scry")]
 	[MethodImpl(MethodImplOptions.PreserveSig)]
@@ -1159,12 +1159,12 @@ internal partial class Native
 	[DllImport("scry")]
 	[MethodImpl(MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe void cch(KlString* p0, uint p1);
+	internal static extern unsafe void cch(NarrowString* p0, uint p1);
 
 	[DllImport("scry")]
 	[MethodImpl(MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe void ccj(KlString* p0, uint p1, sbyte p2);
+	internal static extern unsafe void ccj(NarrowString* p0, uint p1, sbyte p2);
 
 	[DllImport("scry")]
 	[MethodImpl(MethodImplOptions.PreserveSig)]
@@ -1244,7 +1244,7 @@ internal partial class Native
 	[DllImport("scry")]
 	[MethodImpl(MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe void cbn(MaString* p0, char* p1, uint p2);
+	internal static extern unsafe void cbn(WideString* p0, char* p1, uint p2);
 
 	[DllImport("scry")]
 	[MethodImpl(MethodImplOptions.PreserveSig)]
@@ -1343,7 +1343,7 @@ internal partial class Native
 	[DllImport("scry")]
 	[MethodImpl(MethodImplOptions.PreserveSig)]
 	[SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe ClassNode* GetMonoImageClass(MonoImage* p0, ClassNode* p1, KlString* p2);
+	internal static extern unsafe ClassNode* GetMonoImageClass(MonoImage* p0, ClassNode* p1, NarrowString* p2);
 
 	[DllImport("scry")]
 	[MethodImpl(MethodImplOptions.PreserveSig)]

@@ -158,7 +158,7 @@ public struct ItemPointerSource { }
 public struct ItemRefSource { }
 public struct ItemSlotSource { }
 [StructLayout(LayoutKind.Sequential, Size = 24)]
-public struct KlString { }
+public struct NarrowString { }
 public struct ko { }
 public struct LeafList { }
 public struct LinkHolder { }
@@ -184,7 +184,7 @@ public struct MapRoot
 }
 public struct MapTreeHeader { }
 [StructLayout(LayoutKind.Sequential, Size = 24)]
-public struct MaString { }
+public struct WideString { }
 public struct MaybeLink { }
 public struct mk { }
 public struct MonoArray { }

@@ -56,7 +56,7 @@ namespace ScryDotNet
 
         public unsafe string getName()
         {
-            KlString name;
+            NarrowString name;
             Native.GetMonoClassName(this._ptr.op_MemberSelection(), &name);
             GC.KeepAlive(this);
             return readString(&name);
@@ -67,7 +67,7 @@ namespace ScryDotNet
         /// </summary>
         public unsafe string getFullName()
         {
-            KlString space;
+            NarrowString space;
             Native.GetMonoClassNamespace(this._ptr.op_MemberSelection(), &space);
             GC.KeepAlive(this);
             string tResult = readString(&space);
@@ -149,7 +149,7 @@ namespace ScryDotNet
 
         private static unsafe string fieldName(NativeFieldHandle field)
         {
-            KlString name;
+            NarrowString name;
             Native.GetMonoFieldName(field.op_MemberSelection(), &name);
             GC.KeepAlive(field);
             return readString(&name);
@@ -158,22 +158,22 @@ namespace ScryDotNet
         /// <summary>
         /// Reads a native string and frees it.
         /// </summary>
-        internal static unsafe string readString(KlString* text)
+        internal static unsafe string readString(NarrowString* text)
         {
-            string tResult = new string(Native.GetKlChars(text), 0, (int)Native.GetKlLength(text), Encoding.UTF8);
-            Native.DestroyKlString(text);
+            string tResult = new string(Native.GetNarrowChars(text), 0, (int)Native.GetNarrowLength(text), Encoding.UTF8);
+            Native.DestroyNarrowString(text);
             return tResult;
         }
 
         /// <summary>
-        /// Fills an uninitialized native string; the caller frees it with DestroyKlString.
+        /// Fills an uninitialized native string; the caller frees it with DestroyNarrowString.
         /// </summary>
-        internal static unsafe void writeString(KlString* text, string value)
+        internal static unsafe void writeString(NarrowString* text, string value)
         {
             byte[] bytes = Encoding.UTF8.GetBytes(value);
-            Native.InitKlString(text);
-            Native.ResizeKlString(text, (uint)bytes.Length, 0);
-            Marshal.Copy(bytes, 0, (IntPtr)Native.GetKlChars(text), bytes.Length);
+            Native.InitNarrowString(text);
+            Native.ResizeNarrowString(text, (uint)bytes.Length, 0);
+            Marshal.Copy(bytes, 0, (IntPtr)Native.GetNarrowChars(text), bytes.Length);
         }
 
         /// <summary>
@@ -200,9 +200,9 @@ namespace ScryDotNet
                 case 11: return *Native.GetLinkDouble((DoubleLink*)link);
                 case 12:
                 {
-                    MaString* text = Native.GetLinkString((MaybeLink*)link);
-                    string tResult = new string(Native.GetMaCharAt(text, 0), 0, (int)Native.GetMaLength(text));
-                    Native.DestroyMaString(text);
+                    WideString* text = Native.GetLinkString((MaybeLink*)link);
+                    string tResult = new string(Native.GetWideCharAt(text, 0), 0, (int)Native.GetWideLength(text));
+                    Native.DestroyWideString(text);
                     return tResult;
                 }
                 case 13: return new MonoClass(new NativeClassHandle(Native.GetItemHandle((ItemHandleSource*)link)));

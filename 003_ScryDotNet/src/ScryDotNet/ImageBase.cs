@@ -58,11 +58,11 @@ namespace ScryDotNet
         /// </summary>
         public unsafe MonoClass getClass(string name)
         {
-            KlString key;
+            NarrowString key;
             MonoClass.writeString(&key, name);
             std.ClassNode klass;
             Native.GetMonoImageClass(this._ptr.op_MemberSelection(), &klass, &key);
-            Native.DestroyKlString(&key);
+            Native.DestroyNarrowString(&key);
             GC.KeepAlive(this);
             return *(int*)&klass == 0 ? null : new MonoClass(new NativeClassHandle(&klass));
         }

@@ -73,11 +73,11 @@ namespace ScryDotNet
         /// </summary>
         public unsafe MonoImage getImage(string name)
         {
-            KlString key;
+            NarrowString key;
             MonoClass.writeString(&key, name);
             std.ImageNode image;
             Native.ScryNextLine(this._ptr.op_MemberSelection(), &image, &key);
-            Native.DestroyKlString(&key);
+            Native.DestroyNarrowString(&key);
             GC.KeepAlive(this);
             return *(int*)&image == 0 ? null : new MonoImage(new NativeImageHandle(&image));
         }
