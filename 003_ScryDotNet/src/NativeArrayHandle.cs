@@ -15,16 +15,16 @@ public sealed unsafe class NativeArrayHandle: IDisposable
     /// </summary>
     public unsafe NativeArrayHandle(MonoArray* @t)
     {
-        std.ArrayNode* __tmp_0 = ((std.ArrayNode*)(Native.AllocateMemory(8u)));
+        std.ArrayNode* __node = ((std.ArrayNode*)(Native.AllocateMemory(8u)));
         std.ArrayNode* __result = null;
         try
         {
-            if (__tmp_0 != null) __result = Native.CreateArrayNode(__tmp_0, t);
+            if (__node != null) __result = Native.CreateArrayNode(__node, t);
         }
         catch
         {
             // If node creation throws, the new block is freed before rethrowing so it is not lost.
-            Native.delete(((void*)__tmp_0), 8u);
+            Native.delete(((void*)__node), 8u);
             throw;
         }
         this.pPtr = __result;

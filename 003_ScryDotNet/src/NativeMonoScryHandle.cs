@@ -15,16 +15,16 @@ public sealed unsafe class NativeMonoScryHandle: IDisposable
     /// </summary>
     public unsafe NativeMonoScryHandle(MonoScry* @t)
     {
-        std.MonoScryNode* __tmp_0 = ((std.MonoScryNode*)(Native.AllocateMemory(8u)));
+        std.MonoScryNode* __node = ((std.MonoScryNode*)(Native.AllocateMemory(8u)));
         std.MonoScryNode* __result = null;
         try
         {
-            if (__tmp_0 != null) __result = Native.CreateMonoScryNode(__tmp_0, t);
+            if (__node != null) __result = Native.CreateMonoScryNode(__node, t);
         }
         catch
         {
             // If node creation throws, the new block is freed before rethrowing so it is not lost.
-            Native.delete(((void*)__tmp_0), 8u);
+            Native.delete(((void*)__node), 8u);
             throw;
         }
         this.pPtr = __result;

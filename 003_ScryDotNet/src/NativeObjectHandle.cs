@@ -15,17 +15,17 @@ public sealed unsafe class NativeObjectHandle: IDisposable
     /// </summary>
     public unsafe NativeObjectHandle(MonoObject* @t)
     {
-        std.ObjectNode* __tmp_0 = ((std.ObjectNode*)(Native.AllocateMemory(8u)));
+        std.ObjectNode* __node = ((std.ObjectNode*)(Native.AllocateMemory(8u)));
         std.ObjectNode* __result = null;
         try
         {
-            if (__tmp_0 != null) __result = Native.CreateObjectNode(__tmp_0, t);
+            if (__node != null) __result = Native.CreateObjectNode(__node, t);
         }
         catch
         {
             // If node creation throws, the fresh block is freed before rethrowing so it does not
             // leak.
-            Native.delete(((void*)__tmp_0), 8u);
+            Native.delete(((void*)__node), 8u);
             throw;
         }
         this.pPtr = __result;

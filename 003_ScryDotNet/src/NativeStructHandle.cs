@@ -15,16 +15,16 @@ public sealed unsafe class NativeStructHandle: IDisposable
     /// </summary>
     public unsafe NativeStructHandle(MonoStruct* @t)
     {
-        std.StructNode* __tmp_0 = ((std.StructNode*)(Native.AllocateMemory(8u)));
+        std.StructNode* __node = ((std.StructNode*)(Native.AllocateMemory(8u)));
         std.StructNode* __result = null;
         try
         {
-            if (__tmp_0 != null) __result = Native.CreateStructNode(__tmp_0, t);
+            if (__node != null) __result = Native.CreateStructNode(__node, t);
         }
         catch
         {
             // If node creation throws, the block is freed before rethrowing so it is not leaked.
-            Native.delete(((void*)__tmp_0), 8u);
+            Native.delete(((void*)__node), 8u);
             throw;
         }
         this.pPtr = __result;
