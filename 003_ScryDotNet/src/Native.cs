@@ -1331,7 +1331,7 @@ internal partial class Native
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe void dfp(MapHeader* p0, MapNode* p1);
 
-	// The natives that the managed classes' jobs need beyond those above: a shared count taken
+	// The natives that the managed classes need beyond those above: a shared count taken
 	// again, a class by name in an image, a class's field by index and a field's value in the data
 	// that holds it (an object's, a struct's or the class's static data).
 

@@ -2,7 +2,7 @@
  * Stand-in for two things that cannot be had here:
  *  - ScryDotNet's native core, which is closed and served by no registry;
  *  - the Mono game process that the core reads, which no machine here runs.
- * It implements only the natives that ScryDotNet's jobs call, by the names that Native declares,
+ * It implements only the natives that ScryDotNet calls, by the names that Native declares,
  * over a game described in the text file named by SCRY_GAME (the README gives the format).
  * The managed side keeps native pointers in 32-bit words, so everything it is handed lives in an
  * arena below 2 GiB.
