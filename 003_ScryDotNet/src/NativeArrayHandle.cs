@@ -24,7 +24,7 @@ public sealed unsafe class NativeArrayHandle: IDisposable
         catch
         {
             // If node creation throws, the new block is freed before rethrowing so it is not lost.
-            Native.delete(((void*)__node), 8u);
+            Native.delete(__node, 8u);
             throw;
         }
         this.pPtr = __result;
@@ -51,7 +51,7 @@ public sealed unsafe class NativeArrayHandle: IDisposable
             {
                 Native.ReleaseSharedCount(__index);
             }
-            Native.delete(((void*)__pPtr), 8u);
+            Native.delete(__pPtr, 8u);
         }
         GC.KeepAlive(this);
     }
@@ -66,7 +66,7 @@ public sealed unsafe class NativeArrayHandle: IDisposable
             {
                 Native.ReleaseSharedCount(__index);
             }
-            Native.delete(((void*)__pPtr), 8u);
+            Native.delete(__pPtr, 8u);
             this.pPtr = null;
         }
         GC.KeepAlive(this);

@@ -52,7 +52,7 @@ public sealed unsafe class NativeClassHandle: IDisposable
             {
                 Native.ReleaseSharedCount(__index);
             }
-            Native.delete(((void*)__pPtr), 8u);
+            Native.delete(__pPtr, 8u);
         }
         GC.KeepAlive(this);
     }
@@ -67,7 +67,7 @@ public sealed unsafe class NativeClassHandle: IDisposable
             {
                 Native.ReleaseSharedCount(__index);
             }
-            Native.delete(((void*)__pPtr), 8u);
+            Native.delete(__pPtr, 8u);
             this.pPtr = null;
         }
         GC.KeepAlive(this);

@@ -43,7 +43,7 @@ public sealed unsafe class NativeFieldHandle: IDisposable
             {
                 Native.ReleaseSharedCount(__index);
             }
-            Native.delete(((void*)__pPtr), 8u);
+            Native.delete(__pPtr, 8u);
         }
         GC.KeepAlive(this);
     }
@@ -58,7 +58,7 @@ public sealed unsafe class NativeFieldHandle: IDisposable
             {
                 Native.ReleaseSharedCount(__index);
             }
-            Native.delete(((void*)__pPtr), 8u);
+            Native.delete(__pPtr, 8u);
             this.pPtr = null;
         }
         GC.KeepAlive(this);

@@ -25,7 +25,7 @@ public sealed unsafe class NativeObjectHandle: IDisposable
         {
             // If node creation throws, the fresh block is freed before rethrowing so it does not
             // leak.
-            Native.delete(((void*)__node), 8u);
+            Native.delete(__node, 8u);
             throw;
         }
         this.pPtr = __result;
@@ -62,7 +62,7 @@ public sealed unsafe class NativeObjectHandle: IDisposable
             {
                 Native.ReleaseSharedCount(__index);
             }
-            Native.delete(((void*)__pPtr), 8u);
+            Native.delete(__pPtr, 8u);
         }
         GC.KeepAlive(this);
     }
@@ -77,7 +77,7 @@ public sealed unsafe class NativeObjectHandle: IDisposable
             {
                 Native.ReleaseSharedCount(__index);
             }
-            Native.delete(((void*)__pPtr), 8u);
+            Native.delete(__pPtr, 8u);
             this.pPtr = null;
         }
         GC.KeepAlive(this);

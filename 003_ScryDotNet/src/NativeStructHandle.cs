@@ -24,7 +24,7 @@ public sealed unsafe class NativeStructHandle: IDisposable
         catch
         {
             // If node creation throws, the block is freed before rethrowing so it is not leaked.
-            Native.delete(((void*)__node), 8u);
+            Native.delete(__node, 8u);
             throw;
         }
         this.pPtr = __result;
@@ -61,7 +61,7 @@ public sealed unsafe class NativeStructHandle: IDisposable
             {
                 Native.ReleaseSharedCount(__index);
             }
-            Native.delete(((void*)__pPtr), 8u);
+            Native.delete(__pPtr, 8u);
         }
         GC.KeepAlive(this);
     }
@@ -76,7 +76,7 @@ public sealed unsafe class NativeStructHandle: IDisposable
             {
                 Native.ReleaseSharedCount(__index);
             }
-            Native.delete(((void*)__pPtr), 8u);
+            Native.delete(__pPtr, 8u);
             this.pPtr = null;
         }
         GC.KeepAlive(this);
